@@ -1,0 +1,18 @@
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+using Hessiancsharp.util;
+
+namespace Com.Zaltetia.Xpro.Apiservice.Mailing6 {
+  /// <summary>
+  /// This holds one name/value pair; duplicates in a headers array are not merged here.
+  /// </summary>
+  [SoapType( "HeaderData", "http://mailing6.apiservice.xpro.zaltetia.com" )]
+  public class HeaderData {
+
+    public   string	name;
+    
+    public   string	value;
+    
+  }
+}

@@ -1,0 +1,9 @@
+namespace braraVio.Zaltetia.Adapter.Enums;
+
+/// <summary>
+/// Lower-case names that may be parsed from text, so renaming them changes accepted input.
+/// </summary>
+internal enum MailArchiveModeEnum
+{
+    verknüpft,erweitert
+}

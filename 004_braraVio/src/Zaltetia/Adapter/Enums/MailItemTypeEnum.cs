@@ -1,0 +1,9 @@
+namespace braraVio.Zaltetia.Adapter.Enums;
+
+/// <summary>
+/// Member names are lower-case, matching the file extensions used when archiving.
+/// </summary>
+public enum MailItemTypeEnum
+{
+    eml,msg
+}
