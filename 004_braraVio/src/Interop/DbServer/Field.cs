@@ -13,8 +13,9 @@ namespace braraVio.Interop.DbServer
     public interface Field
     {
         /// <summary>
-        /// DispId 0 is the COM default property, read and written as a VARIANT.
+        /// DispId 0 is the COM default property, read and written as a VARIANT; dynamic, as embedded
+        /// interop types surface it, so a value can be used as the type it holds.
         /// </summary>
-        [DispId(0)] object Value { get; set; }
+        [DispId(0)] dynamic Value { get; set; }
     }
 }

@@ -13,6 +13,7 @@ namespace braraVio.Interop.DbServer
         [DispId(1610743822)] string FileName { get; }
         [DispId(1610743835)] Parser Parser { get; }
         [DispId(1610743839)] Tables Tables { get; }
+        [DispId(1610743840)] Documents Documents { get; }
         [DispId(1610743869)] OrgDbLicenseEnum LicenseType { get; }
         /// <summary>
         /// IndexerName exposes this indexer to COM as LicenseHasFeature, taking a feature name.
