@@ -47,13 +47,13 @@ namespace braraVio.Zaltetia.Adapter
         }
 
         /// <summary>
-        /// Get records from braraVio table marked with marked with the given usermark and with valid email.
+        /// Get records from the braraVio table tableName marked with the given usermark and with valid email.
         /// </summary>
         /// <returns>List of records</returns>
-        internal async Task<List<OrgRecordInfo>> GetmarkedRecordsFromBraravio(IProgress<ProgbarReportMessage> progbarProgress,
-                               CancellationTokenSource cancellationTokenSource)
+        internal async Task<List<OrgRecordInfo>> GetmarkedRecordsFromBraravioByTablename(IProgress<ProgbarReportMessage> progbarProgress,
+                               CancellationTokenSource cancellationTokenSource, string tableName)
         {
-            Logger.Debug("Try to get the marked records from braraVio");
+            Logger.Debug("Try to get the marked records from braraVio table {0}", tableName);
 
             int impRecCounter = 0;
             int falseRecCounter = 0;
@@ -64,9 +64,9 @@ namespace braraVio.Zaltetia.Adapter
             List<OrgRecordInfo> markedRecordInfos = new List<OrgRecordInfo>();
 
             //Check if the braraVio db contains the table
-            if (viewModel.OrgApplication.Database.Tables.IsItem("Adressen"))
+            if (viewModel.OrgApplication.Database.Tables.IsItem(tableName))
             {
-                Table selectedTable = viewModel.OrgApplication.Database.Tables["Adressen"];
+                Table selectedTable = viewModel.OrgApplication.Database.Tables[tableName];
                 if (selectedTable.Fields.IsItem("Vorname") &&
                    selectedTable.Fields.IsItem("Name") &&
                    selectedTable.Fields.IsItem("Email"))
@@ -74,7 +74,7 @@ namespace braraVio.Zaltetia.Adapter
                     string RecordOIDsFromMarkedRecords = string.Empty;
                     // Holds the OIDs carrying the normal user mark. Its length is the maximum for
                     // the progress bar and the "von" figure in the summary.
-                    Array markedRecordsOIDs = selectedTable.MarkedRecords[OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL];
+                    Array markedRecordsOIDs = selectedTable.get_MarkedRecords(OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL);
 
                     Logger.Debug("Try to get {0} marked records from braraVio", markedRecordsOIDs.Length);
 
@@ -92,7 +92,8 @@ namespace braraVio.Zaltetia.Adapter
                             if (!string.IsNullOrEmpty(selectedTable.Fields["Name"].Value) &&
                                 new EmailAddressAttribute().IsValid(selectedTable.Fields["Email"].Value))
                             {
-                                markedRecordInfos.Add(new OrgRecordInfo(selectedTable.Fields["Vorname"].Value,
+                                markedRecordInfos.Add(new OrgRecordInfo(selectedTable.Fields["Anrede"].Value,
+                                                                        selectedTable.Fields["Vorname"].Value,
                                                                         selectedTable.Fields["Name"].Value,
                                                                         selectedTable.Fields["Email"].Value,
                                                                         OID));
@@ -162,8 +163,8 @@ namespace braraVio.Zaltetia.Adapter
                 }
                 else //Missing fields Vorname, Name, Email in Organcie
                 {
-                    Logger.Debug("The table Adressen does not contain one or more of the necessary fields Vorname,Name,Email. Processing is aborted.");
-                    MessageBox.Show("Die Tabelle \"Adressen\" enthält nicht die erforderlichen Felder " +
+                    Logger.Debug("The table {0} does not contain one or more of the necessary fields Vorname,Name,Email. Processing is aborted.", tableName);
+                    MessageBox.Show($"Die Tabelle \"{tableName}\" enthält nicht die erforderlichen Felder " +
                                     "\"Vorname\", \"Name\" und \"Email\".\n" +
                                     "Die Verarbeitung wird abgebrochen.",
                                     "Datensätze aus braraVio importieren - Felder nicht vorhanden",
@@ -173,8 +174,8 @@ namespace braraVio.Zaltetia.Adapter
             }
             else //Organcie is not setuped
             {
-                Logger.Debug("The braraVio database does not contain the table Adressen. Processing is aborted.");
-                MessageBox.Show("Die ogAnice odb enhält nicht die erorderliche Tabelle \"Adressen\". Die Verarbeitung wird abgebrochen.",
+                Logger.Debug("The braraVio database does not contain the table {0}. Processing is aborted.", tableName);
+                MessageBox.Show($"Die ogAnice odb enhält nicht die erorderliche Tabelle \"{tableName}\". Die Verarbeitung wird abgebrochen.",
                                 "Datensätze aus braraVio importieren - Tabelle existiert nicht",
                                 MessageBoxButton.OK,
                                 MessageBoxImage.Warning);
@@ -222,7 +223,7 @@ namespace braraVio.Zaltetia.Adapter
 
             // Selecting with the list's subscription attribute yields the recipients subscribed to
             // the selected mailing list.
-            RecipientRowSet rs = recipCtx.Select(listCtx, subscriptionAttribute);
+            RecipientRowSet rs = recipCtx.Select(listCtx, subscriptionAttribute, 0);
 
             // The row count is read before iterating and is used as the progress maximum and as
             // the total in the result box.
@@ -320,7 +321,7 @@ namespace braraVio.Zaltetia.Adapter
                     if (((int)rsOrdner.Fields[0].Value) == 0)
                     {
                         Logger.Debug("Dokumenten folder named ZalteTia does not exist, create it.");
-                        tableOrdner.set_Record(tableOrdner[false]);
+                        tableOrdner.Record = tableOrdner[false];
                         tableOrdner.Fields["Folder"].Value = "ZalteTia";
                         tableOrdner.Fields["Folderpath"].Value = "";
                         tableOrdner.Insert(OrgDbNavEnum.ORGDB_NAV_NOEVENTS);
@@ -352,7 +353,7 @@ namespace braraVio.Zaltetia.Adapter
                     if ((int)rsOrdner.Fields[0].Value == 0)
                     {
                         Logger.Debug("Mailing list named document folder ({0}) does not exist, create it.", inxSendingDataItem.MailingListName);
-                        tableOrdner.set_Record(tableOrdner[false]);
+                        tableOrdner.Record = tableOrdner[false];
                         tableOrdner.Fields["Folder"].Value = inxSendingDataItem.MailingListName;
                         tableOrdner.Fields["Folderpath"].Value = orgRecordOidZalteTiaFolder;
                         tableOrdner.Insert(OrgDbNavEnum.ORGDB_NAV_NOEVENTS);
@@ -444,7 +445,7 @@ namespace braraVio.Zaltetia.Adapter
 
                         //Create document for inserting
                         Logger.Debug("Create document field properties for mailing {0}.", inxSendingDataItem.MailingName);
-                        tableDokumente.set_Record(tableDokumente[false]);
+                        tableDokumente.Record = tableDokumente[false];
                         tableDokumente.Fields["Betreff"].Value = inxSendingDataItem.MailingName;
                         tableDokumente.Fields["Dokument"].Value = mailDocument;
                         tableDokumente.Fields["OrdnerID"].Value = idListFolder;
@@ -454,7 +455,7 @@ namespace braraVio.Zaltetia.Adapter
                         Logger.Debug("Save document for mailing {0} succesfully.", inxSendingDataItem.MailingName);
 
                         //Now get the id of the created document and save in memory for better performance
-                        viewModel.MailingAusgangsDocumentId = tableDokumente.Fields["ID"].Value;
+                        viewModel.MailingAusgangsDocumentId = tableDokumente.Fields["ID"].Value.ToString();
                         Logger.Debug("Document ID of the mailing named document ({0}) is : {1}.", inxSendingDataItem.MailingName, viewModel.MailingAusgangsDocumentId);
 
                         //Delete temporarily local HDD saved msg, because it is a template now permanently stored.
@@ -503,7 +504,7 @@ namespace braraVio.Zaltetia.Adapter
                     {
                         //Create process 'Vorgang' and update the 'Vorgänge' table
                         Table tableVorgaenge = viewModel.OrgApplication.Database.Tables["Vorgaenge"];
-                        tableVorgaenge.set_Record(tableVorgaenge[false]);
+                        tableVorgaenge.Record = tableVorgaenge[false];
                         tableVorgaenge.Fields["Betreff"].Value = inxSendingDataItem.MailingListName;
                         tableVorgaenge.Insert(OrgDbNavEnum.ORGDB_NAV_NOEVENTS);
 
@@ -533,7 +534,7 @@ namespace braraVio.Zaltetia.Adapter
                     {
                         //Create activity 'Aktivitaet' and update the 'Aktivitäten' table
                         Table tableAktivitaeten = viewModel.OrgApplication.Database.Tables["Aktivitaeten"];
-                        tableAktivitaeten.set_Record(tableAktivitaeten[false]);
+                        tableAktivitaeten.Record = tableAktivitaeten[false];
                         tableAktivitaeten.Fields["Betreff"].Value = inxSendingDataItem.MailingName;
                         tableAktivitaeten.Fields["CSTM_ZalteTiaingId"].Value = inxSendingDataItem.MailingId.ToString();
 
@@ -634,7 +635,7 @@ namespace braraVio.Zaltetia.Adapter
                     {
                         //Create process 'Vorgang' and update the 'Vorgänge' table
                         Table tableVorgaenge = viewModel.OrgApplication.Database.Tables["Vorgaenge"];
-                        tableVorgaenge.set_Record(tableVorgaenge[false]);
+                        tableVorgaenge.Record = tableVorgaenge[false];
                         tableVorgaenge.Fields["Betreff"].Value = inxSendingDataItem.MailingListName;
                         tableVorgaenge.Insert(OrgDbNavEnum.ORGDB_NAV_NOEVENTS);
 
@@ -704,7 +705,7 @@ namespace braraVio.Zaltetia.Adapter
 
                         //Create activity 'Aktivitaet' and update the 'Aktivitäten' table
                         Table tableAktivitaeten = viewModel.OrgApplication.Database.Tables["Aktivitaeten"];
-                        tableAktivitaeten.set_Record(tableAktivitaeten[false]);
+                        tableAktivitaeten.Record = tableAktivitaeten[false];
                         tableAktivitaeten.Fields["Betreff"].Value = inxSendingDataItem.MailingName;
                         tableAktivitaeten.Fields["CSTM_ZalteTiaingId"].Value = inxSendingDataItem.MailingId.ToString();
                         // Each activity in extended mode carries its own document built from this
@@ -766,6 +767,31 @@ namespace braraVio.Zaltetia.Adapter
         }
 
         /// <summary>
+        /// Delete the activities of the mailing in braraVio (Aktivitaeten whose CSTM_ZalteTiaingId is
+        /// the mailing id, as both write modes store it), so that its sending data is written anew.
+        /// </summary>
+        internal void DeleteMailingActivitiesInBraravio(MailingInfo selectedZalteTiaingName)
+        {
+            Logger.Debug("Try to delete the activities of mailing {0} ({1}) in braraVio.", selectedZalteTiaingName.MailingName, selectedZalteTiaingName.MailingId);
+
+            try
+            {
+                Table tableAktivitaeten = viewModel.OrgApplication.Database.Tables["Aktivitaeten"];
+
+                // The request is a braraVio expression (Table->Field); the id is an int, so it
+                // cannot break out of its quotes.
+                tableAktivitaeten.DeleteRecords($"Aktivitaeten->CSTM_ZalteTiaingId = \"{selectedZalteTiaingName.MailingId}\"", out int deletedActivities, OrgDbNavEnum.ORGDB_NAV_NOEVENTS);
+
+                Logger.Debug("{0} activities of mailing {1} deleted in braraVio.", deletedActivities, selectedZalteTiaingName.MailingName);
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Error deleting the activities of mailing {0} in braraVio.", selectedZalteTiaingName.MailingName);
+                throw;
+            }
+        }
+
+        /// <summary>
         /// Generate the braraVio mockup test data for the input OrgTestDataCnt
         /// </summary>
         internal async Task GenerateOrgExampleData(IProgress<ProgbarReportMessage> progbarProgress,
@@ -779,7 +805,7 @@ namespace braraVio.Zaltetia.Adapter
             // import check, which needs Name and a valid Email.
             for (int i = 0; i < viewModel.GenerateOrgExampleDataCounter; i++)
             {
-                tableAdressen.set_Record(tableAdressen[false]);
+                tableAdressen.Record = tableAdressen[false];
                 tableAdressen.Fields["Name"].Value = $"Name{i}";
                 // A Guid local part makes each address unique across runs, and the .example domain
                 // is reserved so these addresses do not reach real mailboxes.
@@ -806,10 +832,10 @@ namespace braraVio.Zaltetia.Adapter
                 }
             }
 
-            string[] selectedRecordOIDs = recordOidList.ToArray();
+            Array selectedRecordOIDs = recordOidList.ToArray();
             // The generated records are assigned to the normal user mark, the same mark
-            // GetmarkedRecordsFromBraravio reads.
-            tableAdressen.MarkedRecords[OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL] = selectedRecordOIDs;
+            // GetmarkedRecordsFromBraravioByTablename reads.
+            tableAdressen.set_MarkedRecords(OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL, ref selectedRecordOIDs);
         }
     }//End class
 }

@@ -35,6 +35,7 @@ namespace braraVio.Zaltetia.Adapter
         private MainWindow _oIAMainWindow;
         private Application _outlookApp;
         private braraVio.Interop.Data.Application _orgApplication;
+        private braraVio.Interop.DbServer.Database _orgDatabaseNewSession;
         private List<OrgRecordInfo> _markedRecordInfos = null;
 
         private List<string> _zalteTiaingListsNames;
@@ -71,6 +72,7 @@ namespace braraVio.Zaltetia.Adapter
         private string _selectedMailItemType;
         private string _selectedMailArchiveMode;
         private bool _isMarkBraravioRecipientsEnabled;
+        private bool _isOverwriteMailingActivitiesEnabled;
 
         public ViewModel(MainWindow mainWindow)
         {
@@ -183,9 +185,8 @@ namespace braraVio.Zaltetia.Adapter
             if (await Task.Run(() => zaltetiaHelper.TestInxApiAccountConnection()))
             {
                 ZalteTiaingListsNames = await Task.Run(() => zaltetiaHelper.GetMailingListsFromZaltetia());
-                // First() throws InvalidOperationException if the account returns no mailing
-                // lists.
-                SelectedZalteTiaingListName = ZalteTiaingListsNames.First();
+                // An account without mailing lists leaves the selection empty.
+                SelectedZalteTiaingListName = ZalteTiaingListsNames.FirstOrDefault();
 
                 // Get current Inx mailings names for selected mailing list
                 ZalteTiaingsNames = await Task.Run(() => zaltetiaHelper.GetMailingsFromZaltetia(SelectedZalteTiaingListName));
@@ -215,7 +216,7 @@ namespace braraVio.Zaltetia.Adapter
             Logger.Debug("Store login credentials.");
             Properties.Settings.Default.InxApiUrl = InxApiUrl;
             Properties.Settings.Default.InxUserName = InxUserName;
-            Properties.Settings.Default.InxPassword = zaltetiaHelper.EncryptInxPassword(InxPassword);
+            Properties.Settings.Default.InxPassword = zaltetiaHelper.EncryptInxPassword(InxPassword ?? string.Empty);
             Properties.Settings.Default.IsLoggingEnabled = IsLoggingEnabled;
             Properties.Settings.Default.MailItemType = SelectedMailItemType;
             Properties.Settings.Default.MailArchiveMode = SelectedMailArchiveMode;
@@ -254,6 +255,14 @@ namespace braraVio.Zaltetia.Adapter
         { 
             get => _orgApplication;
             set => _orgApplication = value;
+        }
+        /// <summary>
+        /// A database session of the add-on's own, opened by Automation.Application on every start.
+        /// </summary>
+        public braraVio.Interop.DbServer.Database OrgDatabaseNewSession
+        {
+            get => _orgDatabaseNewSession;
+            set => _orgDatabaseNewSession = value;
         }
         public List<OrgRecordInfo> MarkedRecordInfos 
         { 
@@ -543,6 +552,19 @@ namespace braraVio.Zaltetia.Adapter
             {
                 _isMarkBraravioRecipientsEnabled = value;
                 OnPropertyChanged("IsMarkBraravioRecipientsEnabled");
+            }
+        }
+        /// <summary>
+        /// When set, the mailing's earlier activities are deleted in braraVio before its sending
+        /// data is written again. Not stored in the settings, so it starts off on every run.
+        /// </summary>
+        public bool IsOverwriteMailingActivitiesEnabled
+        {
+            get => _isOverwriteMailingActivitiesEnabled;
+            set
+            {
+                _isOverwriteMailingActivitiesEnabled = value;
+                OnPropertyChanged("IsOverwriteMailingActivitiesEnabled");
             }
         }
 

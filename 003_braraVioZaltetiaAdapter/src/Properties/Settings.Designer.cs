@@ -75,7 +75,7 @@ namespace braraVio.Zaltetia.Adapter.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("normal")]
+        [global::System.Configuration.DefaultSettingValueAttribute("verknüpft")]
         public string MailArchiveMode {
             get {
                 return ((string)(this["MailArchiveMode"]));

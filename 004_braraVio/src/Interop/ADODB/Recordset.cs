@@ -19,7 +19,7 @@ namespace ADODB
 
     [ComImport]
     [Guid("00000535-0000-0010-8000-00AA006D2EA4")]
-    public class RecordsetClass
+    internal class RecordsetClass
     {
     }
 }

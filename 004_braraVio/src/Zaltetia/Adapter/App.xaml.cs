@@ -2,6 +2,7 @@ using braraVio.Zaltetia.Adapter.Automation;
 using System;
 using System.Threading;
 using System.Windows;
+using Application = System.Windows.Application;
 
 namespace braraVio.Zaltetia.Adapter
 {

@@ -378,7 +378,7 @@ namespace braraVio.Zaltetia.Adapter
 				Logger.Error("OrgOid {0} does not exist in zaltetia.", orgRecordInfo.RecordOID);
 				returnValue = false;
 				// recipientRowSet is still null if the failure happened before Select returned.
-				recipientRowSet.Close();
+				recipientRowSet?.Close();
 				return returnValue;
 			}
 		}
@@ -414,7 +414,7 @@ namespace braraVio.Zaltetia.Adapter
 			{
 				Logger.Error("Email {0} does not exist in zaltetia.", orgRecordInfo.EMail);
 				returnValue = false;
-				recipientRowSet.Close();
+				recipientRowSet?.Close();
 				return returnValue;
 			}
 		}

@@ -1,7 +1,7 @@
 using Com.Zaltetia.Xpro.Api.Bounce;
 using Com.Zaltetia.Xpro.Api.List;
 using Com.Zaltetia.Xpro.Api.RecipientList;
-using ExtensionMethods.StringExtension;
+using braraVio.Interop.Extensions.IO;
 using NLog;
 using braraVio.Interop.DbServer;
 using braraVio.Zaltetia.Adapter.Enums;
@@ -16,7 +16,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
-using static braraVio.Zaltetia.Adapter.ReportMessageClass;
+using braraVio.Zaltetia.Adapter.ReportMessageClass;
 
 namespace braraVio.Zaltetia.Adapter
 {
@@ -152,8 +152,9 @@ namespace braraVio.Zaltetia.Adapter
                     foreach (Com.Zaltetia.Xpro.Api.Mailing.Mailing mailing in zalteTiaingSet)
                     {
                         // GetSentDatetime().value is read for every mailing, so each mailing of
-                        // the list must expose a sent date here.
-                        zalteTiaingNames.Add(new MailingInfo(mailing.GetName().ToString(), mailing.GetSentDatetime().value.ToString(), mailing.GetId()));                        
+                        // the list must expose a sent date here. It is kept in the sortable form
+                        // yyyy-MM-ddTHH:mm:ss, so comparing the strings below compares the dates.
+                        zalteTiaingNames.Add(new MailingInfo(mailing.GetName().ToString(), mailing.GetSentDatetime().value.ToString("s"), mailing.GetId()));                        
                     }
 
                     viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
@@ -664,7 +665,17 @@ namespace braraVio.Zaltetia.Adapter
                 List<Com.Zaltetia.Xpro.Api.Rendering.Attachment> attachments = content.GetAttachments().ToList();
                 foreach (Com.Zaltetia.Xpro.Api.Rendering.Attachment attachment in attachments)
                 {
-                    mailItem.Attachments.Add(attachment, Type.Missing, Type.Missing, Type.Missing);
+                    // Outlook adds an attachment from a file, so the content goes through a
+                    // temporary file named after the attachment; Add copies it into the item.
+                    using (System.IO.Stream content = attachment.GetContent())
+                    using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
+                    {
+                        content.CopyTo(bytes);
+                        using (braraVio.Interop.Extensions.TemporaryFile attachmentFile = new braraVio.Interop.Extensions.TemporaryFile(attachment.GetName().ReplaceInvalidPathChars('_'), bytes.ToArray()))
+                        {
+                            mailItem.Attachments.Add(attachmentFile.Info.FullName, Type.Missing, Type.Missing, Type.Missing);
+                        }
+                    }
                 }
 
                 Logger.Debug("Rendering mail object (mailingId {0} / recipientId {1}) successful.", mailingId, recipientId);
@@ -724,7 +735,7 @@ namespace braraVio.Zaltetia.Adapter
                     List<Com.Zaltetia.Xpro.Api.Rendering.Attachment> attachments = content.GetAttachments().ToList();
                     foreach (Com.Zaltetia.Xpro.Api.Rendering.Attachment attachment in attachments)
                     {
-                        mailItem.Attachments.Add((System.Net.Mail.Attachment)(object)attachment);
+                        mailItem.Attachments.Add(new System.Net.Mail.Attachment(attachment.GetContent(), attachment.GetName(), attachment.GetContentType()));
                     }
                     Logger.Debug("Rendering mail object (mailingId {0} / recipientId {1}) successful.", mailingId, recipientId);                
                     return mailItem;

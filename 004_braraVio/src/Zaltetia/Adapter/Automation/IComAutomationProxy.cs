@@ -11,6 +11,6 @@ namespace braraVio.Zaltetia.Adapter.Automation
     [Guid("1D66C595-EE4D-4264-ACDA-594CD4215926")]
     public interface IComAutomationProxy
     {        
-        void RunWithApplication(Application app);
+        void RunWithApplication(braraVio.Interop.Data.Application app);
     }
 }

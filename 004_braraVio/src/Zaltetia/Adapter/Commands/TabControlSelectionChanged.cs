@@ -106,9 +106,8 @@ namespace braraVio.Zaltetia.Adapter.Commands
                                         }
                                         else
                                         {
-                                            // First() needs at least one list name. If Zaltetia
-                                            // returns none, it throws InvalidOperationException.
-                                            viewModel.SelectedZalteTiaingListName = viewModel.ZalteTiaingListsNames.First();
+                                            // Without any list name the selection stays empty.
+                                            viewModel.SelectedZalteTiaingListName = viewModel.ZalteTiaingListsNames.FirstOrDefault();
                                         }
                                     }
                                     else
@@ -133,7 +132,7 @@ namespace braraVio.Zaltetia.Adapter.Commands
                                         }
                                         else
                                         {
-                                            viewModel.SelectedZalteTiaingListName = viewModel.ZalteTiaingListsNames.First();
+                                            viewModel.SelectedZalteTiaingListName = viewModel.ZalteTiaingListsNames.FirstOrDefault();
                                         }
 
                                         // Mailings are fetched for the selected list, so this must
@@ -146,7 +145,7 @@ namespace braraVio.Zaltetia.Adapter.Commands
                                         viewModel.SelectedTabItemIndex = 2;
                                     };
                                     break;
-                                case "Preferences":
+                                case "PreferencesTabItem":
                                     if (await Task.Run(() => viewModel.zaltetiaHelper.TestInxApiAccountConnection()) == true)
                                     {
                                         viewModel.InxApiAccountIsValid = true;
