@@ -1,6 +1,6 @@
 using System;
 
-namespace Com.Zaltetia.Xpro.Apiservice.Core
+namespace Com.Zaltetia.Xpro.Apiservice.Core2
 {
 
 
