@@ -2,7 +2,6 @@ using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Hessiancsharp.util;
 
 namespace Com.Zaltetia.Xpro.Apiservice.Mailing6 {
   [SoapType( "LockData", "http://mailing6.apiservice.xpro.zaltetia.com" )]

@@ -1,7 +1,6 @@
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Hessiancsharp.util;
 using System.Xml;
 using Com.Zaltetia.Xpro.Api;
 

@@ -1,7 +1,6 @@
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Hessiancsharp.util;
 
 namespace Com.Zaltetia.Xpro.Apiservice.Mailing6 {
   [SoapType( "ResultSetDataHolder", "http://mailing6.apiservice.xpro.zaltetia.com" )]

@@ -6,6 +6,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Mailing7
     using System.Web.Services.Protocols;
     using System.Xml.Schema;
     using System;
+    using Com.Zaltetia.Xpro.Apiservice.Mailing6;
     
     
     /// <summary>
