@@ -17,7 +17,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("getReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData get(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, int id) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData get(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, int id) {
             // The name "get" must stay equal to this method's name, because Invoke finds the
             // operation by name. These operations take a SessionCxt object rather than a
             // session-id string.
@@ -26,11 +26,11 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
                         id});
             // The single return value is results[0]. The cast throws InvalidCastException if the
             // response holds another type.
-            return ((Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData)(results[0]));
+            return ((Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData)(results[0]));
         }
 
         /// <remarks/>
-        public System.IAsyncResult Beginget(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, int id, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult Beginget(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, int id, System.AsyncCallback callback, object asyncState) {
             // This uses the same operation name and argument order as get, and faults appear only
             // at Endget.
             return this.BeginInvoke("get", new object[] {
@@ -39,16 +39,16 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData Endget(System.IAsyncResult asyncResult) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData Endget(System.IAsyncResult asyncResult) {
             // This must receive the IAsyncResult from Beginget, and remote faults are thrown here.
             object[] results = this.EndInvoke(asyncResult);
-            return ((Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData)(results[0]));
+            return ((Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData)(results[0]));
         }
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("selectAllReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectAll(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectAll(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc) {
             object[] results = this.Invoke("selectAll", new object[] {
                         sc});
             // This is the Webpage2 ResultSetData, which adds typedIndices. It is a separate class
@@ -58,7 +58,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public System.IAsyncResult BeginselectAll(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginselectAll(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, System.AsyncCallback callback, object asyncState) {
             // The argument order must match selectAll, and faults surface at EndselectAll.
             return this.BeginInvoke("selectAll", new object[] {
                         sc}, callback, asyncState);
@@ -74,7 +74,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("selectBySubTypeReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectBySubType(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string subType) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectBySubType(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string subType) {
             // subType is sent as given, with no check on the client.
             object[] results = this.Invoke("selectBySubType", new object[] {
                         sc,
@@ -83,7 +83,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public System.IAsyncResult BeginselectBySubType(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string subType, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginselectBySubType(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string subType, System.AsyncCallback callback, object asyncState) {
             // The argument order must match selectBySubType: sc first, then subType.
             return this.BeginInvoke("selectBySubType", new object[] {
                         sc,
@@ -100,7 +100,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("selectAllJspsReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectAllJsps(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectAllJsps(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc) {
             // This shares ResultSetData with selectAll, so callers tell the result kinds apart
             // only by which operation they called.
             object[] results = this.Invoke("selectAllJsps", new object[] {
@@ -109,7 +109,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public System.IAsyncResult BeginselectAllJsps(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginselectAllJsps(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, System.AsyncCallback callback, object asyncState) {
             // This must stay in step with selectAllJsps in both name and arguments.
             return this.BeginInvoke("selectAllJsps", new object[] {
                         sc}, callback, asyncState);
@@ -125,7 +125,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("selectAllFormsReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectAllForms(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectAllForms(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc) {
             // It also returns the Webpage2 ResultSetData, not a form-specific type.
             object[] results = this.Invoke("selectAllForms", new object[] {
                         sc});
@@ -133,7 +133,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public System.IAsyncResult BeginselectAllForms(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginselectAllForms(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, System.AsyncCallback callback, object asyncState) {
             // This must stay in step with selectAllForms in both name and arguments.
             return this.BeginInvoke("selectAllForms", new object[] {
                         sc}, callback, asyncState);
@@ -149,7 +149,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("selectJspsBySubTypeReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectJspsBySubType(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string subType) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectJspsBySubType(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string subType) {
             // subType is sent unchecked, as in selectBySubType.
             object[] results = this.Invoke("selectJspsBySubType", new object[] {
                         sc,
@@ -158,7 +158,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public System.IAsyncResult BeginselectJspsBySubType(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string subType, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginselectJspsBySubType(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string subType, System.AsyncCallback callback, object asyncState) {
             // The argument order must match selectJspsBySubType.
             return this.BeginInvoke("selectJspsBySubType", new object[] {
                         sc,
@@ -175,7 +175,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("selectFormsBySubTypeReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectFormsBySubType(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string subType) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage2.ResultSetData selectFormsBySubType(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string subType) {
             // subType is sent unchecked, as in selectBySubType.
             object[] results = this.Invoke("selectFormsBySubType", new object[] {
                         sc,
@@ -184,7 +184,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public System.IAsyncResult BeginselectFormsBySubType(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string subType, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginselectFormsBySubType(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string subType, System.AsyncCallback callback, object asyncState) {
             // The argument order must match selectFormsBySubType.
             return this.BeginInvoke("selectFormsBySubType", new object[] {
                         sc,
@@ -201,7 +201,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://webpage2.apiservice.xpro.zaltetia.com", ResponseNamespace="http://webpage2.apiservice.xpro.zaltetia.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("fetchReturn")]
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData[] fetch(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string remoteRefId, int index, int direction) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData[] fetch(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string remoteRefId, int index, int direction) {
             // remoteRefId, index and direction are sent as given; index is not range-checked on
             // the client.
             object[] results = this.Invoke("fetch", new object[] {
@@ -211,11 +211,11 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
                         direction});
             // This returns a plain WebpageData array rather than a ResultSetData, so it carries no
             // remoteRefId or typedIndices.
-            return ((Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData[])(results[0]));
+            return ((Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData[])(results[0]));
         }
 
         /// <remarks/>
-        public System.IAsyncResult Beginfetch(Com.Zaltetia.Xpro.Apiservice.Webpage2.SessionCxt sc, string remoteRefId, int index, int direction, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult Beginfetch(Com.Zaltetia.Xpro.Apiservice.SessionCxt sc, string remoteRefId, int index, int direction, System.AsyncCallback callback, object asyncState) {
             // The argument order must match fetch: sc, remoteRefId, index, direction.
             return this.BeginInvoke("fetch", new object[] {
                         sc,
@@ -225,11 +225,11 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         }
 
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData[] Endfetch(System.IAsyncResult asyncResult) {
+        public Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData[] Endfetch(System.IAsyncResult asyncResult) {
             // This must receive the IAsyncResult from Beginfetch, and remote faults are thrown
             // here.
             object[] results = this.EndInvoke(asyncResult);
-            return ((Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData[])(results[0]));
+            return ((Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData[])(results[0]));
         }
     }
 
@@ -243,7 +243,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Webpage2 {
         public int size;
 
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.Webpage2.WebpageData[] data;
+        public Com.Zaltetia.Xpro.Apiservice.Webpage.WebpageData[] data;
 
         /// <remarks/>
         public int[] typedIndices;
