@@ -44,10 +44,10 @@ namespace Com.Zaltetia.Xpro.Apiservice.TriggerMailing {
         public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.LockData @lock;
 
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString subject;
+        public Com.Zaltetia.Xpro.Apiservice.TString subject;
 
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString name;
+        public Com.Zaltetia.Xpro.Apiservice.TString name;
 
         /// <remarks/>
         public Com.Zaltetia.Xpro.Api.TDatetime modDatetime;
@@ -112,28 +112,28 @@ namespace Com.Zaltetia.Xpro.Apiservice.TriggerMailing {
         public int id;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString replyToAddress;
+        public Com.Zaltetia.Xpro.Apiservice.TString replyToAddress;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString senderAddress;
+        public Com.Zaltetia.Xpro.Apiservice.TString senderAddress;
         
         /// <remarks/>
         public Com.Zaltetia.Xpro.Api.TInteger priority;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString plainText;
+        public Com.Zaltetia.Xpro.Apiservice.TString plainText;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString htmlText;
+        public Com.Zaltetia.Xpro.Apiservice.TString htmlText;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString xmlContent;
+        public Com.Zaltetia.Xpro.Apiservice.TString xmlContent;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString plainTextXsl;
+        public Com.Zaltetia.Xpro.Apiservice.TString plainTextXsl;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString htmlTextXsl;
+        public Com.Zaltetia.Xpro.Apiservice.TString htmlTextXsl;
         
         /// <remarks/>
         public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TemplateStyle templateStyle;
@@ -306,25 +306,25 @@ namespace Com.Zaltetia.Xpro.Apiservice.TriggerMailing {
         public int mailType;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartHtmlText;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartHtmlText;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartPlainText;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartPlainText;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartSubject;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartSubject;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartSender;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartSender;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartRecipient;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartRecipient;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartReplyTo;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartReplyTo;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString mailPartBounce;
+        public Com.Zaltetia.Xpro.Apiservice.TString mailPartBounce;
         
         /// <remarks/>
         public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.AttachmentData[] attachments;
@@ -364,7 +364,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.TriggerMailing {
         public int endColumn;
         
         /// <remarks/>
-        public Com.Zaltetia.Xpro.Apiservice.TriggerMailing.TString[] msgArgs;
+        public Com.Zaltetia.Xpro.Apiservice.TString[] msgArgs;
     }
 
     /// <remarks/>
