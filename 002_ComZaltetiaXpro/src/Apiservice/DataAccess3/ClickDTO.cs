@@ -20,8 +20,8 @@ namespace Com.Zaltetia.Xpro.Apiservice.DataAccess3{
         /// always carry a value.
         /// </summary>
         public global::Com.Zaltetia.Xpro.Api.TDatetime clickTimestamp;
-        public global::Com.Zaltetia.Xpro.Api.TString remoteHost;
-        public global::Com.Zaltetia.Xpro.Api.TString userAgent;
+        public global::Com.Zaltetia.Xpro.Apiservice.TString remoteHost;
+        public global::Com.Zaltetia.Xpro.Apiservice.TString userAgent;
         public int linkId;
         public int recipientId;
         public int recipientState;
@@ -29,7 +29,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.DataAccess3{
         /// <summary>
         /// Typed attribute values are split into one array per value type.
         /// </summary>
-        public global::Com.Zaltetia.Xpro.Api.TString[] stringData;
+        public global::Com.Zaltetia.Xpro.Apiservice.TString[] stringData;
         public global::Com.Zaltetia.Xpro.Api.TBoolean[] booleanData;
         public global::Com.Zaltetia.Xpro.Api.TInteger[] integerData;
         public global::Com.Zaltetia.Xpro.Api.TDouble[] doubleData;

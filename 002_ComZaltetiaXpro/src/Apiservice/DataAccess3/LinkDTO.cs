@@ -14,8 +14,8 @@ namespace Com.Zaltetia.Xpro.Apiservice.DataAccess3{
     public class LinkDTO
     {
         public int linkId;
-        public global::Com.Zaltetia.Xpro.Api.TString linkName;
-        public global::Com.Zaltetia.Xpro.Api.TString linkUrl;
+        public global::Com.Zaltetia.Xpro.Apiservice.TString linkName;
+        public global::Com.Zaltetia.Xpro.Apiservice.TString linkUrl;
         public int linkType;
         public int actionId;
         /// <summary>
