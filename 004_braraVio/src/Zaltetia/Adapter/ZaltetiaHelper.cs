@@ -667,10 +667,10 @@ namespace braraVio.Zaltetia.Adapter
                 {
                     // Outlook adds an attachment from a file, so the content goes through a
                     // temporary file named after the attachment; Add copies it into the item.
-                    using (System.IO.Stream content = attachment.GetContent())
+                    using (System.IO.Stream attachmentContent = attachment.GetContent())
                     using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
                     {
-                        content.CopyTo(bytes);
+                        attachmentContent.CopyTo(bytes);
                         using (braraVio.Interop.Extensions.TemporaryFile attachmentFile = new braraVio.Interop.Extensions.TemporaryFile(attachment.GetName().ReplaceInvalidPathChars('_'), bytes.ToArray()))
                         {
                             mailItem.Attachments.Add(attachmentFile.Info.FullName, Type.Missing, Type.Missing, Type.Missing);
