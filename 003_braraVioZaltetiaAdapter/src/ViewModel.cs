@@ -257,7 +257,7 @@ namespace braraVio.Zaltetia.Adapter
             set => _orgApplication = value;
         }
         /// <summary>
-        /// A database session of the add-on's own, opened by Automation.Application on every start.
+        /// A database session of the add-on's own, opened by Automation.Application.RunWithApplication.
         /// </summary>
         public braraVio.Interop.DbServer.Database OrgDatabaseNewSession
         {
