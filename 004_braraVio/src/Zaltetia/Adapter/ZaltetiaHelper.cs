@@ -1,6 +1,5 @@
 using Com.Zaltetia.Xpro.Api.Bounce;
 using Com.Zaltetia.Xpro.Api.List;
-using Com.Zaltetia.Xpro.Api.RecipientList;
 using braraVio.Interop.Extensions.IO;
 using NLog;
 using braraVio.Interop.DbServer;
