@@ -99,6 +99,12 @@ namespace Com.Zaltetia.Xpro.Api.Recipient
         [ComVisible(true)]
         RecipientRowSet Select(ListContext list, Attr orderAttribute, Order orderType);
 
+        /// <summary>
+        /// Same as Select(list, orderAttribute, Order.NONE).
+        /// </summary>
+        [ComVisible(true)]
+        RecipientRowSet Select(ListContext list, Attr orderAttribute);
+
         /**
          * <p>Called in order to select (a subset of) all recipients of the given list and additionally satisfy the
          * condition given belowe. For syntax please refer to the Zaltetia Professional API documentation.</p>
