@@ -21,6 +21,19 @@ namespace Com.Zaltetia.Xpro.Api {
 		[ComVisible(true)]
 		public abstract String GetSessionId();
 
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.List.ListContextManager GetListContextManager();
+
+		/// <summary>
+		/// A new recipient context, which holds the recipient attributes as they are now; close it
+		/// when done.
+		/// </summary>
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Recipient.RecipientContext CreateRecipientContext();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Recipient.AttributeManager GetAttributeManager();
+
 		/// <summary>
 		/// Logs out; the session and everything it handed out cannot be used afterwards.
 		/// </summary>

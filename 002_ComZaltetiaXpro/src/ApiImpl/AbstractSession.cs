@@ -3,6 +3,10 @@ using System.Collections;
 using System.Threading;
 using System.Web.Services.Protocols;
 using Com.Zaltetia.Xpro.Api;
+using Com.Zaltetia.Xpro.Api.List;
+using Com.Zaltetia.Xpro.Api.Recipient;
+using Com.Zaltetia.Xpro.ApiImpl.ImplList;
+using Com.Zaltetia.Xpro.ApiImpl.Recipient;
 using Com.Zaltetia.Xpro.Apiservice;
 using Com.Zaltetia.Xpro.Apiservice.Core2;
 
@@ -27,6 +31,21 @@ namespace Com.Zaltetia.Xpro.ApiImpl {
 		public override String GetSessionId()
 		{
 			return sessionId;
+		}
+
+		public override ListContextManager GetListContextManager()
+		{
+			return new ListContextManagerImpl(this);
+		}
+
+		public override RecipientContext CreateRecipientContext()
+		{
+			return new RecipientContextImpl(this);
+		}
+
+		public override AttributeManager GetAttributeManager()
+		{
+			return new AttributeManagerImpl(this);
 		}
 
 		/// <summary>

@@ -545,6 +545,20 @@ namespace Com.Zaltetia.Xpro.Apiservice.Recipient
 			object[] results = this.EndInvoke(asyncResult);
 			return ((RecipientContextData)(results[0]));
 		}
+
+		/// <summary>
+		/// Creates a user attribute; the answer is its id. dataType is the number of the DataType.
+		/// </summary>
+		[return: System.Xml.Serialization.SoapElementAttribute("createAttributeReturn")]
+		[System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://recipient.apiservice.xpro.zaltetia.com", ResponseNamespace="http://recipient.apiservice.xpro.zaltetia.com")]
+		public int createAttribute(string sid, string name, int dataType, int maxStringLength) {
+			object[] results = this.Invoke("createAttribute", new object[] {
+						sid,
+						name,
+						dataType,
+						maxStringLength});
+			return ((int)(results[0]));
+		}
 	
     }
 
