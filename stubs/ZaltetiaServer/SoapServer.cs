@@ -103,7 +103,9 @@ namespace ZaltetiaServer
 			XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[] { requestMapping, responseMapping });
 
 			object[] args = (object[])serializers[0].Deserialize(reader, EncodingStyle);
-			object result = handlerMethod.Invoke(handler, args);
+			object result;
+			lock (State) // the operations share the state and run one at a time
+				result = handlerMethod.Invoke(handler, args);
 
 			MemoryStream body = new MemoryStream();
 			XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });

@@ -51,7 +51,7 @@ namespace ZaltetiaServer.Services
 
 		public VoidHolder heartbeat(SessionCxt cxt)
 		{
-			state.CheckSession(cxt.sid);
+			state.CheckSession(cxt);
 			return new VoidHolder();
 		}
 
