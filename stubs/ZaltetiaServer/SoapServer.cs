@@ -24,6 +24,7 @@ namespace ZaltetiaServer
 
 		readonly HttpListener listener = new HttpListener();
 		readonly Dictionary<string, object> handlers = new Dictionary<string, object>();
+		readonly Dictionary<string, XmlSerializer[]> serializerCache = new Dictionary<string, XmlSerializer[]>();
 		readonly Assembly proxies = typeof(Com.Zaltetia.Xpro.Apiservice.Core2.Core2ServiceSoap).Assembly;
 
 		public ServerState State { get; }
@@ -90,17 +91,10 @@ namespace ZaltetiaServer
 			if (proxyMethod == null || handlerMethod == null)
 				throw new InvalidOperationException("unknown operation " + service + "." + op);
 
-			XmlReflectionMember[] requestMembers = proxyMethod.GetParameters()
-				.Select(p => new XmlReflectionMember { MemberName = p.Name, MemberType = p.ParameterType }).ToArray();
-			SoapElementAttribute returnElement = (SoapElementAttribute)proxyMethod.ReturnParameter
-				.GetCustomAttributes(typeof(SoapElementAttribute), false).FirstOrDefault();
-			XmlReflectionMember[] responseMembers = {
-				new XmlReflectionMember { MemberName = returnElement != null ? returnElement.ElementName : op + "Return", MemberType = proxyMethod.ReturnType }
-			};
-			SoapReflectionImporter importer = new SoapReflectionImporter(ns + "/encodedTypes");
-			XmlMembersMapping requestMapping = importer.ImportMembersMapping(op, ns, requestMembers, true, true);
-			XmlMembersMapping responseMapping = importer.ImportMembersMapping(op + "Response", ns, responseMembers, true, true);
-			XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[] { requestMapping, responseMapping });
+			XmlSerializer[] serializers;
+			lock (serializerCache)
+				if (!serializerCache.TryGetValue(service + "." + op, out serializers))
+					serializerCache[service + "." + op] = serializers = Serializers(proxyMethod, op, ns);
 
 			object[] args = (object[])serializers[0].Deserialize(reader, EncodingStyle);
 			object result;
@@ -120,6 +114,22 @@ namespace ZaltetiaServer
 			writer.WriteEndElement();
 			writer.Flush();
 			return body.ToArray();
+		}
+
+		/// <summary>The request and answer serializers of one operation, made once (that is slow).</summary>
+		static XmlSerializer[] Serializers(MethodInfo proxyMethod, string op, string ns)
+		{
+			XmlReflectionMember[] requestMembers = proxyMethod.GetParameters()
+				.Select(p => new XmlReflectionMember { MemberName = p.Name, MemberType = p.ParameterType }).ToArray();
+			SoapElementAttribute returnElement = (SoapElementAttribute)proxyMethod.ReturnParameter
+				.GetCustomAttributes(typeof(SoapElementAttribute), false).FirstOrDefault();
+			XmlReflectionMember[] responseMembers = {
+				new XmlReflectionMember { MemberName = returnElement != null ? returnElement.ElementName : op + "Return", MemberType = proxyMethod.ReturnType }
+			};
+			SoapReflectionImporter importer = new SoapReflectionImporter(ns + "/encodedTypes");
+			XmlMembersMapping requestMapping = importer.ImportMembersMapping(op, ns, requestMembers, true, true);
+			XmlMembersMapping responseMapping = importer.ImportMembersMapping(op + "Response", ns, responseMembers, true, true);
+			return XmlSerializer.FromMappings(new XmlMapping[] { requestMapping, responseMapping });
 		}
 
 		static byte[] Fault(string message)
