@@ -223,7 +223,7 @@ namespace braraVio.Zaltetia.Adapter
 
             // Selecting with the list's subscription attribute yields the recipients subscribed to
             // the selected mailing list.
-            RecipientRowSet rs = recipCtx.Select(listCtx, subscriptionAttribute, 0);
+            RecipientRowSet rs = recipCtx.Select(listCtx, subscriptionAttribute);
 
             // The row count is read before iterating and is used as the progress maximum and as
             // the total in the result box.

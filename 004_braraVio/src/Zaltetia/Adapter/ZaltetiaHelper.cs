@@ -631,7 +631,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Try to render mail object (mailingId {0} / recipientId {1})", mailingId, recipientId);
-                renderer.Parse(mailingId, Com.Zaltetia.Xpro.Api.Rendering.BuildMode.MODE_ALL_WITH_TRACK_DEFAULT);
+                renderer.Parse(mailingId, Com.Zaltetia.Xpro.Api.Rendering.BuildMode.NORMAL);
 
                 Com.Zaltetia.Xpro.Api.Rendering.Content content = renderer.Build(recipientId);
                 Microsoft.Office.Interop.Outlook.MailItem mailItem = (Microsoft.Office.Interop.Outlook.MailItem)viewModel.OutlookApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
@@ -644,17 +644,17 @@ namespace braraVio.Zaltetia.Adapter
                 Com.Zaltetia.Xpro.Api.Rendering.ContentType mailContentType = content.GetContentType();
                 // Only HTML, text and multipart are handled. Any other content type leaves the
                 // body empty.
-                if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.CT_HTML)
+                if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.HTML_TEXT)
                 {
                     mailItem.BodyFormat = Microsoft.Office.Interop.Outlook.OlBodyFormat.olFormatHTML;
                     mailItem.HTMLBody = content.GetHtmlText();
                 }
-                else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.CT_TEXT)
+                else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.PLAIN_TEXT)
                 {
                     mailItem.BodyFormat = Microsoft.Office.Interop.Outlook.OlBodyFormat.olFormatPlain;
                     mailItem.Body = content.GetPlainText();
                 }
-                else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.CT_MULTIPART)
+                else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.MULTIPART)
                 {
                     // For multipart content only the HTML part is kept, and the plain-text
                     // alternative is dropped.
@@ -702,7 +702,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Try to render mail object (mailingId {0} / recipientId {1})", mailingId, recipientId);
-                renderer.Parse(mailingId, Com.Zaltetia.Xpro.Api.Rendering.BuildMode.MODE_ALL_WITH_TRACK_DEFAULT);
+                renderer.Parse(mailingId, Com.Zaltetia.Xpro.Api.Rendering.BuildMode.NORMAL);
 
                 Com.Zaltetia.Xpro.Api.Rendering.Content content = renderer.Build(recipientId);
                 System.Net.Mail.MailMessage mailItem = new System.Net.Mail.MailMessage();
@@ -716,17 +716,17 @@ namespace braraVio.Zaltetia.Adapter
                     mailItem.Subject = content.GetSubject();
 
                     Com.Zaltetia.Xpro.Api.Rendering.ContentType mailContentType = content.GetContentType();
-                    if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.CT_HTML)
+                    if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.HTML_TEXT)
                     {
                         mailItem.Body = content.GetHtmlText();
                         mailItem.IsBodyHtml = true;
                     }
-                    else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.CT_TEXT)
+                    else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.PLAIN_TEXT)
                     {
                         mailItem.Body = content.GetPlainText();
                         mailItem.IsBodyHtml = false;
                     }
-                    else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.CT_MULTIPART)
+                    else if (mailContentType == Com.Zaltetia.Xpro.Api.Rendering.ContentType.MULTIPART)
                     {
                         mailItem.Body = content.GetHtmlText();
                         mailItem.IsBodyHtml = true;
