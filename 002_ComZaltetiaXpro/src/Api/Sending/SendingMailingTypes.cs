@@ -1,6 +1,15 @@
 namespace Com.Zaltetia.Xpro.Api.Sending {
     using System.Runtime.InteropServices;
 
+    class SendingMailingTypeAttr : System.Attribute {
+
+        internal SendingMailingTypeAttr(int id) {
+            Id = id;
+        }
+
+        public int Id { get; private set; }
+    }
+
     /// <summary>
     /// Maps SendingMailingType values to and from the numeric ids declared by
     /// SendingMailingTypeAttr on each enum member.

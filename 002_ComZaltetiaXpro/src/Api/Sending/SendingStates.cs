@@ -1,6 +1,15 @@
 namespace Com.Zaltetia.Xpro.Api.Sending {
 	using System.Runtime.InteropServices;
 
+	class SendingStateAttr : System.Attribute {
+
+		internal SendingStateAttr(int id) {
+			Id = id;
+		}
+
+		public int Id { get; private set; }
+	}
+
 	/// <summary>
 	/// Maps SendingState values to and from the numeric ids carried in each value's
 	/// SendingStateAttr.
