@@ -26,5 +26,11 @@ namespace Com.Zaltetia.Xpro.Api {
 		/// </summary>
 		[ComVisible(true)]
 		public abstract void Close();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.GeneralMailing.GeneralMailingManager GetGeneralMailingManager();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Bounce.BounceManager GetBounceManager();
 	}
 }

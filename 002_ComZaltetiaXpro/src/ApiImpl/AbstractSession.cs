@@ -148,5 +148,15 @@ namespace Com.Zaltetia.Xpro.ApiImpl {
 			public int getIntProperty(Object key) { return session.getIntProperty(key); }
 			public void notify(SoapException x) { session.notify(x); }
 		}
+
+		public override Com.Zaltetia.Xpro.Api.GeneralMailing.GeneralMailingManager GetGeneralMailingManager()
+		{
+			return new ImplGeneralMailing.GeneralMailingManagerImpl(this);
+		}
+
+		public override Com.Zaltetia.Xpro.Api.Bounce.BounceManager GetBounceManager()
+		{
+			return new ImplBounce.BounceManagerImpl(this);
+		}
 	}
 }
