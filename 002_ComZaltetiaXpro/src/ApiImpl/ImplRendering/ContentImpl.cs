@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Com.Zaltetia.Xpro.Api;
 using Com.Zaltetia.Xpro.Api.Rendering;
 using Com.Zaltetia.Xpro.Apiservice;
 using Com.Zaltetia.Xpro.Apiservice.Mailing6;

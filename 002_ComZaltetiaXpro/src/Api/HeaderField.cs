@@ -1,9 +1,9 @@
 using System.Runtime.InteropServices;
 
-namespace Com.Zaltetia.Xpro.Api.Rendering
+namespace Com.Zaltetia.Xpro.Api
 {
     /// <summary>
-    /// One header field of rendered content.
+    /// One header field of a rendered mail.
     /// </summary>
     [ComVisible(true)]
     public interface HeaderField
