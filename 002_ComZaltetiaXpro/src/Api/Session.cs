@@ -45,5 +45,11 @@ namespace Com.Zaltetia.Xpro.Api {
 
 		[ComVisible(true)]
 		public abstract Com.Zaltetia.Xpro.Api.Bounce.BounceManager GetBounceManager();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Mailing.MailingManager GetMailingManager();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Sending.SendingHistoryManager GetSendingHistoryManager();
 	}
 }

@@ -177,5 +177,15 @@ namespace Com.Zaltetia.Xpro.ApiImpl {
 		{
 			return new ImplBounce.BounceManagerImpl(this);
 		}
+
+		public override Com.Zaltetia.Xpro.Api.Mailing.MailingManager GetMailingManager()
+		{
+			return new ImplMailing.MailingManagerImpl(this);
+		}
+
+		public override Com.Zaltetia.Xpro.Api.Sending.SendingHistoryManager GetSendingHistoryManager()
+		{
+			return new ImplSending.SendingHistoryManagerImpl(this);
+		}
 	}
 }

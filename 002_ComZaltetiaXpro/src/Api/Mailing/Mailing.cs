@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Com.Zaltetia.Xpro.Api.Recipient;
-using Com.Zaltetia.Xpro.Api.Inbox;
 using Com.Zaltetia.Xpro.Api.List;
 using Com.Zaltetia.Xpro.Api.Mail;
 using Com.Zaltetia.Xpro.Api.Sending;
