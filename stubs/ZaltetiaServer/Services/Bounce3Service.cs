@@ -1,5 +1,4 @@
 // Stand-in for the Zaltetia server: the bounces of a mailing, from the seed.
-using System;
 using System.Linq;
 using Com.Zaltetia.Xpro.Apiservice;
 using Com.Zaltetia.Xpro.Apiservice.Bounce;
@@ -15,14 +14,20 @@ namespace ZaltetiaServer.Services
 			this.state = state;
 		}
 
-		/// <summary>All bounces come in the first page.</summary>
+		/// <summary>The answer carries the first page.</summary>
 		public ResultSetData selectByMailingId(SessionCxt sc, int mailingId)
 		{
-			state.CheckSession(sc.sid);
+			state.CheckSession(sc);
 			BounceData[] data = state.Seed("bounce").Where(b => int.Parse(b[1]) == mailingId)
 				.Select(b => new BounceData { id = int.Parse(b[0]), mailingId = mailingId, recipientId = int.Parse(b[2]), category = int.Parse(b[3]) })
 				.ToArray();
-			return new ResultSetData { remoteRefId = Guid.NewGuid().ToString("N"), size = data.Length, data = data, typedIndices = new int[0] };
+			return new ResultSetData { remoteRefId = state.AddRef(sc.sid, data), size = data.Length, data = data.Take(ServerState.PageSize).ToArray(), typedIndices = new int[0] };
+		}
+
+		public BounceData[] fetchBOs(SessionCxt sc, string remoteRefId, int index, int direction)
+		{
+			state.CheckSession(sc);
+			return state.GetRef<BounceData[]>(remoteRefId).Skip(index).Take(ServerState.PageSize).ToArray();
 		}
 	}
 }

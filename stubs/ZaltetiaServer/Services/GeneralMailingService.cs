@@ -1,5 +1,4 @@
 // Stand-in for the Zaltetia server: the general mailing query over the seed's mailings.
-using System;
 using System.Linq;
 using Com.Zaltetia.Xpro.Apiservice;
 using Com.Zaltetia.Xpro.Apiservice.GeneralMailing;
@@ -15,14 +14,20 @@ namespace ZaltetiaServer.Services
 			this.state = state;
 		}
 
-		/// <summary>All matches come in the first page; names null matches every mailing.</summary>
+		/// <summary>names null matches every mailing; the answer carries the first page.</summary>
 		public ResultSetData executeQuery(SessionCxt sc, string[] names)
 		{
-			state.CheckSession(sc.sid);
+			state.CheckSession(sc);
 			GeneralMailingData[] data = state.Seed("mailing")
 				.Where(m => names == null || names.Contains(m[2]))
 				.Select(m => new GeneralMailingData { id = int.Parse(m[0]) }).ToArray();
-			return new ResultSetData { remoteRefId = Guid.NewGuid().ToString("N"), size = data.Length, data = data };
+			return new ResultSetData { remoteRefId = state.AddRef(sc.sid, data), size = data.Length, data = data.Take(ServerState.PageSize).ToArray() };
+		}
+
+		public GeneralMailingData[] fetchBOs(SessionCxt sc, string remoteRefId, int index, int direction)
+		{
+			state.CheckSession(sc);
+			return state.GetRef<GeneralMailingData[]>(remoteRefId).Skip(index).Take(ServerState.PageSize).ToArray();
 		}
 	}
 }
