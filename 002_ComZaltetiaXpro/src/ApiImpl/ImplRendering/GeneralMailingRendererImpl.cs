@@ -24,8 +24,12 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplRendering
 			this.service = (Mailing7ServiceSoap)sc.getService("Mailing7Service");
 		}
 
+		/// <summary>
+		/// Replaces the mailing parsed before, if any.
+		/// </summary>
 		public void Parse(long mailingId, BuildMode buildMode)
 		{
+			Close();
 			try
 			{
 				ParseResult result = service.parseMail(sc.createCxt(), (int)mailingId, buildMode.GetId());
