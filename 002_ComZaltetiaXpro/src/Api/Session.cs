@@ -39,5 +39,17 @@ namespace Com.Zaltetia.Xpro.Api {
 		/// </summary>
 		[ComVisible(true)]
 		public abstract void Close();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.GeneralMailing.GeneralMailingManager GetGeneralMailingManager();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Bounce.BounceManager GetBounceManager();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Mailing.MailingManager GetMailingManager();
+
+		[ComVisible(true)]
+		public abstract Com.Zaltetia.Xpro.Api.Sending.SendingHistoryManager GetSendingHistoryManager();
 	}
 }
