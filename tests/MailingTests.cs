@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
+using System.Net.Mail;
+using braraVio.Zaltetia.Adapter;
 using Com.Zaltetia.Xpro.Api;
 using Com.Zaltetia.Xpro.Api.Bounce;
 using Com.Zaltetia.Xpro.Api.Mailing;
@@ -15,6 +16,7 @@ namespace Tests
 	[Collection("server")]
 	public class MailingTests : IDisposable
 	{
+		readonly ZaltetiaHelper helper = new ZaltetiaHelper(null);
 		readonly Session session;
 
 		public MailingTests(ServerFixture server)
@@ -50,9 +52,9 @@ namespace Tests
 			Assert.Equal(new[] {
 				Tuple.Create(100, IndividualSendingState.SENT, false), Tuple.Create(101, IndividualSendingState.HARDBOUNCE, true),
 				Tuple.Create(102, IndividualSendingState.SENT, false), Tuple.Create(99, IndividualSendingState.SENT, false) }, found);
-			Bounce bounce = session.GetBounceManager().SelectByMailingId(mailingId).Cast<Bounce>().Single();
-			Assert.Equal(101, bounce.GetRecipientId());
-			Assert.Equal(BounceCategory.HARDBOUNCE, bounce.GetCategory());
+			Assert.Equal(BounceCategory.HARDBOUNCE, helper.GetBounceCategory(session, mailingId, 101));
+			Assert.Equal(BounceCategory.UNKNOWNBOUNCE, helper.GetBounceCategory(session, mailingId, 100));
+			Assert.Equal("{3F2A9C10-5B7E-4D21-9A64-0C1E2B3D4F51}", helper.GetRecipientsRecordOid(session, 100));
 		}
 
 		[Fact]
@@ -69,19 +71,21 @@ namespace Tests
 			Assert.Equal("Guten Tag Frau Berg, unser Frühjahrsangebot ist da.", content.GetPlainText());
 			Assert.Empty(content.GetAttachments());
 
-			renderer.Parse(2, BuildMode.NORMAL);
-			content = renderer.Build(101);
-			Assert.Equal(ContentType.HTML_TEXT, content.GetContentType());
-			Assert.Equal("<p>Liebe(r) Jan Koch, wir laden Sie zur Hausmesse ein.</p>", content.GetHtmlText());
-			Assert.Null(content.GetPlainText());
-			Attachment attachment = content.GetAttachments().Single();
-			MemoryStream bytes = new MemoryStream();
-			attachment.GetContent().CopyTo(bytes);
-			Assert.Equal("Programm.txt", attachment.GetName());
-			Assert.Equal("text/plain", attachment.GetContentType());
-			Assert.Equal(bytes.Length, attachment.GetSize());
-			Assert.Equal("10 Uhr Empfang, 11 Uhr Rundgang", Encoding.UTF8.GetString(bytes.ToArray()));
 			renderer.Close();
+		}
+
+		[Fact]
+		public void EmlMailOfRecipientCarriesBodyAndAttachment()
+		{
+			MailMessage mail = helper.GetEmlMailingObject(session, 2, 101).Result;
+			Assert.Equal("einladung@beispiel.de", mail.From.Address);
+			Assert.Equal("jan.koch@example.org", mail.To.Single().Address);
+			Assert.Equal("Einladung zur Hausmesse", mail.Subject);
+			Assert.True(mail.IsBodyHtml);
+			Assert.Equal("<p>Liebe(r) Jan Koch, wir laden Sie zur Hausmesse ein.</p>", mail.Body);
+			System.Net.Mail.Attachment attachment = mail.Attachments.Single();
+			Assert.Equal("Programm.txt", attachment.Name);
+			Assert.Equal("10 Uhr Empfang, 11 Uhr Rundgang", new StreamReader(attachment.ContentStream).ReadToEnd());
 		}
 
 		[Fact]

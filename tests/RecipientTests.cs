@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using braraVio.Zaltetia.Adapter;
 using Com.Zaltetia.Xpro.Api;
 using Com.Zaltetia.Xpro.Api.List;
 using Com.Zaltetia.Xpro.Api.Recipient;
@@ -10,11 +11,12 @@ namespace Tests
 	[Collection("server")]
 	public class RecipientTests : IDisposable
 	{
+		readonly ZaltetiaFunctions functions = new ZaltetiaFunctions();
 		readonly Session session;
 
 		public RecipientTests(ServerFixture server)
 		{
-			session = Session.CreateRemoteSession(server.Url, "admin", "geheim", true);
+			session = functions.CreateZaltetiaSession(server.Url, "admin", "geheim");
 		}
 
 		public void Dispose()
@@ -23,70 +25,65 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ListsAreSelectedFoundAndCreated()
+		public void CreatedListIsAmongAllListsAndFoundByName()
 		{
-			ListContextManager lists = session.GetListContextManager();
-			StandardListContext created = lists.CreateStandardList();
-			created.UpdateName("Liste " + Guid.NewGuid());
-			created.CommitUpdate();
+			StandardListContext created = functions.CreateNewZaltetiaMailingList(session, "Liste " + Guid.NewGuid());
 
 			List<string> names = new List<string>();
-			BOResultSet all = lists.SelectAll();
+			BOResultSet all = functions.GetAllMailingListsFromZaltetia(session);
 			foreach (ListContext list in all)
 				names.Add(list.GetName());
 			all.Close();
 
 			Assert.Subset(new HashSet<string>(names), new HashSet<string> { "system", "Newsletter", "Kunden", "Presse", created.GetName() });
-			Assert.Equal(created.GetId(), lists.FindByName(created.GetName()).GetId());
-			Assert.Null(lists.FindByName("keine Liste"));
+			Assert.Equal(created.GetId(), session.GetListContextManager().FindByName(created.GetName()).GetId());
+			Assert.Null(session.GetListContextManager().FindByName("keine Liste"));
 		}
 
 		[Fact]
-		public void InsertedRecipientIsFoundByKeyAndFilterAndItsEmailIsAKey()
+		public void GlobalRecipientIsFoundByEmailAndOidAndItsEmailIsAKey()
 		{
-			string email = Guid.NewGuid() + "@example.org", oid = "{" + Guid.NewGuid() + "}";
-			RecipientContext context = session.CreateRecipientContext();
-			RecipientMetaData meta = context.GetMetaData();
-			Insert(context, email, oid);
+			OrgRecordInfo contact = NewContact();
+			Assert.False(functions.CheckEmailExistsInZaltetia(session, contact));
+			Assert.False(functions.CheckOrgOidExistsInZaltetia(session, contact));
 
-			RecipientRowSet byKey = context.FindByKey(email);
-			Assert.True(byKey.Next());
-			Assert.Equal(oid, byKey.GetString(meta.GetUserAttribute("OrgRecordOID")));
-			RecipientRowSet byOid = context.Select("OrgRecordOID = \"" + oid + "\"", meta.GetUserAttribute("OrgRecordOID"), Order.NONE);
-			Assert.Equal(1, byOid.GetRowCount());
-			Assert.True(byOid.Next());
-			Assert.Equal(email, byOid.GetString(meta.GetEmailAttribute()));
+			functions.AddingNewRecipientsToGlobalRecipientsList(session, new List<OrgRecordInfo> { contact });
+			Assert.True(functions.CheckEmailExistsInZaltetia(session, contact));
+			Assert.True(functions.CheckOrgOidExistsInZaltetia(session, contact));
 
-			Assert.Throws<DuplicateKeyException>(() => Insert(context, email, "{" + Guid.NewGuid() + "}"));
-			context.Close();
+			OrgRecordInfo sameEmail = NewContact();
+			sameEmail.EMail = contact.EMail;
+			Assert.Throws<DuplicateKeyException>(() => functions.AddingNewRecipientsToGlobalRecipientsList(session, new List<OrgRecordInfo> { sameEmail }));
 		}
 
 		[Fact]
-		public void SubscriptionPutsRecipientIntoListAndNullTakesItOut()
+		public void SyncStepsSubscribeAndRemoveListMembers()
 		{
-			ListContext list = session.GetListContextManager().FindByName("Presse");
+			string listName = functions.CreateNewZaltetiaMailingList(session, "Sync " + Guid.NewGuid()).GetName();
+			OrgRecordInfo stays = NewContact(), leaves = NewContact(), known = NewContact();
+			functions.AddNewRecipientToMailingList(session, listName, stays);
+			functions.AddNewRecipientToMailingList(session, listName, leaves);
+			functions.AddingNewRecipientsToGlobalRecipientsList(session, new List<OrgRecordInfo> { known });
+			functions.AddExistingRecipientToMailingList(session, listName, known);
+
+			List<OrgRecordInfo> selection = new List<OrgRecordInfo> { stays, known };
+			Assert.Equal(1, functions.CheckRemoveableRecipientsFromMailingList(session, selection, listName));
+			Assert.Equal(1, functions.RemoveRecipientsFromMailingList(session, selection, listName));
+			Assert.Equal(0, functions.CheckRemoveableRecipientsFromMailingList(session, selection, listName));
+
 			RecipientContext context = session.CreateRecipientContext();
-			Attr subscription = context.GetMetaData().GetSubscriptionAttribute(list);
-			int id = Insert(context, Guid.NewGuid() + "@example.org", "{" + Guid.NewGuid() + "}");
-
-			RecipientRowSet row = context.FindByIds(new[] { id });
-			row.Next();
-			row.UpdateDatetime(subscription, new TDatetime(DateTime.Now));
-			row.CommitRowUpdate();
-			List<int> ids = Ids(context.Select(list, subscription));
-			Assert.Contains(id, ids);
-			Assert.Contains(102, ids);
-			Assert.Equal(ids, Ids(context.FindByIds(ids.ToArray())));
-
-			RecipientRowSet members = context.Select(list, subscription, Order.NONE);
+			ListContext list = session.GetListContextManager().FindByName(listName);
+			RecipientRowSet members = context.Select(list, context.GetMetaData().GetSubscriptionAttribute(list), Order.NONE);
+			List<int> ids = new List<int>();
+			List<string> names = new List<string>();
 			while (members.Next())
-				if (members.GetId() == id)
-				{
-					members.UpdateDatetime(subscription, null);
-					members.CommitRowUpdate();
-				}
+			{
+				ids.Add(members.GetId());
+				names.Add(members.GetString(context.GetMetaData().GetUserAttribute("Name")));
+			}
 			members.Close();
-			Assert.DoesNotContain(id, Ids(context.Select(list, subscription)));
+			Assert.Equal(new[] { stays.Lastname, known.Lastname }, names);
+			Assert.Equal(ids, Ids(context.FindByIds(ids.ToArray())));
 			context.Close();
 		}
 
@@ -99,18 +96,9 @@ namespace Tests
 			Assert.NotNull(session.CreateRecipientContext().GetMetaData().GetUserAttribute(name));
 		}
 
-		static int Insert(RecipientContext context, string email, string oid)
+		static OrgRecordInfo NewContact()
 		{
-			RecipientMetaData meta = context.GetMetaData();
-			RecipientRowSet row = context.CreateRowSet();
-			row.MoveToInsertRow();
-			row.UpdateString(meta.GetEmailAttribute(), email);
-			row.UpdateString(meta.GetUserAttribute("Name"), "Muster");
-			row.UpdateString(meta.GetUserAttribute("OrgRecordOID"), oid);
-			row.CommitRowUpdate();
-			int id = row.GetId();
-			row.Close();
-			return id;
+			return new OrgRecordInfo("Frau", "Eva", "Muster" + Guid.NewGuid().ToString("N").Substring(0, 6), Guid.NewGuid() + "@example.org", "{" + Guid.NewGuid() + "}");
 		}
 
 		static List<int> Ids(RecipientRowSet rows)

@@ -1,3 +1,4 @@
+using braraVio.Zaltetia.Adapter;
 using Com.Zaltetia.Xpro.Api;
 using Xunit;
 
@@ -16,9 +17,10 @@ namespace Tests
 		[Fact]
 		public void SecureLoginOpensSessionAndCloseEndsIt()
 		{
-			Session session = Session.CreateRemoteSession(server.Url, "admin", "geheim", true);
+			ZaltetiaFunctions functions = new ZaltetiaFunctions();
+			Session session = functions.CreateZaltetiaSession(server.Url, "admin", "geheim");
 			Assert.False(string.IsNullOrEmpty(session.GetSessionId()));
-			session.Close();
+			functions.CloseZaltetiaSession(session);
 			Assert.Null(session.GetSessionId());
 		}
 
@@ -27,7 +29,7 @@ namespace Tests
 		[InlineData("niemand", "geheim", LoginException.Reason.UNKNOWN_USER)]
 		public void BadCredentialsThrowLoginException(string user, string password, LoginException.Reason reason)
 		{
-			LoginException e = Assert.Throws<LoginException>(() => Session.CreateRemoteSession(server.Url, user, password, true));
+			LoginException e = Assert.Throws<LoginException>(() => new ZaltetiaFunctions().CreateZaltetiaSession(server.Url, user, password));
 			Assert.Equal(reason, e.GetReason());
 		}
 	}
