@@ -9,15 +9,15 @@ using Microsoft.Data.Sqlite;
 namespace braraVio.StandIn
 {
 	/// <summary>
-	/// A record's OID is "{" + __Org_RecordOID + "}". The stand-in has no events, relations or
-	/// navigation cache, so the navigation flags change nothing. Marks (the normal user mark only)
-	/// are kept in memory.
+	/// A record's OID is "{" + __Org_RecordOID + "}". The stand-in has no events or navigation
+	/// cache, so the navigation flags change nothing. Marks (the normal user mark only) are kept in
+	/// memory.
 	/// </summary>
 	public class CrmTable : Table
 	{
 		/// <summary>
-		/// The CRM links a new record to the current record of its master table; the stand-in does so
-		/// for the links the program's SQL joins on: table, link column, master table.
+		/// A new Vorgang is linked to the current Adresse and a new Aktivitaet to the current Vorgang,
+		/// through the columns the program's SQL joins on and never sets: table, column, master table.
 		/// </summary>
 		static readonly string[][] Links =
 		{
