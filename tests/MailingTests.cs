@@ -75,9 +75,9 @@ namespace Tests
 		}
 
 		[Fact]
-		public void EmlMailOfRecipientCarriesBodyAndAttachment()
+		public async System.Threading.Tasks.Task EmlMailOfRecipientCarriesBodyAndAttachment()
 		{
-			MailMessage mail = helper.GetEmlMailingObject(session, 2, 101).Result;
+			MailMessage mail = await helper.GetEmlMailingObject(session, 2, 101);
 			Assert.Equal("einladung@beispiel.de", mail.From.Address);
 			Assert.Equal("jan.koch@example.org", mail.To.Single().Address);
 			Assert.Equal("Einladung zur Hausmesse", mail.Subject);
