@@ -208,8 +208,7 @@ namespace braraVio.Zaltetia.Adapter
 
         /// <summary>
         /// Closing handler. It persists the settings, with the password passed through
-        /// EncryptInxPassword before storing. Logging has to finish before LogManager.Shutdown,
-        /// which flushes the targets; nothing is logged after it.
+        /// EncryptInxPassword before storing.
         /// </summary>
         public void OnClosing(object sender, CancelEventArgs e)
         {
@@ -222,7 +221,14 @@ namespace braraVio.Zaltetia.Adapter
             Properties.Settings.Default.MailArchiveMode = SelectedMailArchiveMode;
             Properties.Settings.Default.IsMarkBraravioRecipientsEnabled = IsMarkBraravioRecipientsEnabled;
             Properties.Settings.Default.Save();
+        }
 
+        /// <summary>
+        /// Closed handler. Logging has to finish before LogManager.Shutdown,
+        /// which flushes the targets; nothing is logged after it.
+        /// </summary>
+        public void OnClosed(object sender, EventArgs e)
+        {
             if (OutlookApp != null)
             {
                 // Releases this process's runtime callable wrapper for the Outlook object.

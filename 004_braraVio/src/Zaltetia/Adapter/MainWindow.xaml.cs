@@ -16,6 +16,7 @@ namespace braraVio.Zaltetia.Adapter
             ViewModel vm = DataContext as ViewModel;
             Loaded += vm.OnLoaded;
             Closing += vm.OnClosing;
+            Closed += vm.OnClosed;
         }
 
         private void PasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
