@@ -287,9 +287,9 @@ namespace braraVio.Zaltetia.Adapter
 						if (checkResult == MessageBoxResult.Yes)
 						{
 							// "Yes" rewrites the existing recipient's name and OrgRecordOID to the
-							// new contact. It then counts as inserted. This path does not set the
-							// list subscription.
+							// new contact and subscribes it to the list. It then counts as inserted.
 							UpdateExistingRecipientByMailInMailingList(inxSession, newRecipient);
+							AddExistingRecipientToMailingList(inxSession, mailingListName, newRecipient);
 							insertedRecipientsCounter++;
 						}
 						else
