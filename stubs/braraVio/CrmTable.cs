@@ -118,7 +118,7 @@ namespace braraVio.StandIn
 			using (SqliteDataReader reader = CrmDatabase.Command(connection, $"select __Org_RecordOID from {name}").ExecuteReader())
 				while (reader.Read())
 					oids.Add(reader.GetString(0));
-			marks = ppsaMarkedRecords.Cast<string>().Where(oid => oids.Contains(oid.Trim('{', '}'))).Distinct().ToList();
+			marks = ppsaMarkedRecords.Cast<string>().Where(oid => oid != null && oids.Contains(oid.Trim('{', '}'))).Distinct().ToList();
 		}
 
 		public int MarkedRecCount => marks.Count;
