@@ -1,3 +1,4 @@
+using System;
 using System.Web.Services.Protocols;
 using Com.Zaltetia.Xpro.Api;
 using Com.Zaltetia.Xpro.Api.GeneralMailing;
@@ -32,6 +33,8 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplGeneralMailing
 		{
 			return new GeneralMailingRendererImpl(sc);
 		}
+
+		public GeneralMailingRenderer CreateRendererForTestRecipient() { throw new NotSupportedException(); }
 
 		internal ROBOResultSet<GeneralMailing> ExecuteQuery(string[] names)
 		{
@@ -92,6 +95,18 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplGeneralMailing
 		{
 			return manager.ExecuteQuery(names);
 		}
+
+		public GeneralMailingQuery MailingTypes(params MailingType[] types) { throw new NotSupportedException(); }
+		public GeneralMailingQuery ListIds(params int[] listIds) { throw new NotSupportedException(); }
+		public GeneralMailingQuery MailingIds(params long[] mailingIds) { throw new NotSupportedException(); }
+		public GeneralMailingQuery Subjects(params string[] subjects) { throw new NotSupportedException(); }
+		public GeneralMailingQuery CreatedAfter(DateTime since) { throw new NotSupportedException(); }
+		public GeneralMailingQuery CreatedBefore(DateTime until) { throw new NotSupportedException(); }
+		public GeneralMailingQuery CreatedBetween(DateTime start, DateTime end) { throw new NotSupportedException(); }
+		public GeneralMailingQuery ModifiedAfter(DateTime since) { throw new NotSupportedException(); }
+		public GeneralMailingQuery ModifiedBefore(DateTime until) { throw new NotSupportedException(); }
+		public GeneralMailingQuery ModifiedBetween(DateTime start, DateTime end) { throw new NotSupportedException(); }
+		public GeneralMailingQuery Sort(GeneralMailingAttribute attribute, Order orderType) { throw new NotSupportedException(); }
 	}
 
 	internal class GeneralMailingImpl : GeneralMailing
@@ -107,5 +122,14 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplGeneralMailing
 		{
 			return data.id;
 		}
+
+		public string GetName() { throw new NotSupportedException(); }
+		public string GetSubject() { throw new NotSupportedException(); }
+		public int GetListContextId() { throw new NotSupportedException(); }
+		public MailingType GetMailingType() { throw new NotSupportedException(); }
+		public DateTime? GetCreationDatetime() { throw new NotSupportedException(); }
+		public DateTime GetModificationDatetime() { throw new NotSupportedException(); }
+		public ROBOResultSet<Api.Sending.Sending> FindSendings() { throw new NotSupportedException(); }
+		public Api.Sending.Sending FindLastSending() { throw new NotSupportedException(); }
 	}
 }
