@@ -19,9 +19,9 @@ namespace ZaltetiaServer.Services
 		{
 			state.CheckSession(sc);
 			BounceData[] data = state.Seed("bounce").Where(b => int.Parse(b[1]) == mailingId)
-				.Select(b => new BounceData { id = int.Parse(b[0]), mailingId = mailingId, recipientId = int.Parse(b[2]), category = int.Parse(b[3]) })
+				.Select(b => new BounceData { id = int.Parse(b[0]), recipientId = int.Parse(b[2]), category = int.Parse(b[3]) })
 				.ToArray();
-			return new ResultSetData { remoteRefId = state.AddRef(sc.sid, data), size = data.Length, data = data.Take(ServerState.PageSize).ToArray(), typedIndices = new int[0] };
+			return new ResultSetData { remoteRefId = state.AddRef(sc.sid, data), size = data.Length, data = data.Take(ServerState.PageSize).ToArray() };
 		}
 
 		public BounceData[] fetchBOs(SessionCxt sc, string remoteRefId, int index, int direction)

@@ -14,12 +14,12 @@ namespace ZaltetiaServer.Services
 			this.state = state;
 		}
 
-		/// <summary>names null matches every mailing; the answer carries the first page.</summary>
+		/// <summary>The answer carries the first page.</summary>
 		public ResultSetData executeQuery(SessionCxt sc, string[] names)
 		{
 			state.CheckSession(sc);
 			GeneralMailingData[] data = state.Seed("mailing")
-				.Where(m => names == null || names.Contains(m[2]))
+				.Where(m => names.Contains(m[2]))
 				.Select(m => new GeneralMailingData { id = int.Parse(m[0]) }).ToArray();
 			return new ResultSetData { remoteRefId = state.AddRef(sc.sid, data), size = data.Length, data = data.Take(ServerState.PageSize).ToArray() };
 		}

@@ -37,11 +37,8 @@ namespace ZaltetiaServer.Services
 				.Select(m => new MailingData
 				{
 					id = int.Parse(m[0]),
-					listContextId = listId,
 					name = new TString(m[2]),
-					state = int.Parse(m[3]),
-					sentDatetime = m[4].Length == 0 ? null : new TDatetime(DateTime.Parse(m[4], CultureInfo.InvariantCulture)),
-					subject = new TString(m[6])
+					sentDatetime = m[4].Length == 0 ? null : new TDatetime(DateTime.Parse(m[4], CultureInfo.InvariantCulture))
 				}).ToArray();
 			return new ResultSetData { remoteRefId = state.AddRef(sc.sid, data), size = data.Length, data = data.Take(ServerState.PageSize).ToArray() };
 		}
@@ -84,7 +81,7 @@ namespace ZaltetiaServer.Services
 				mailPartHtmlText = Fill(m[7], values),
 				mailPartPlainText = Fill(m[8], values),
 				attachments = Attachments(m[0])
-					.Select(a => new AttachmentData { name = a[1], contentType = a[2], size = Encoding.UTF8.GetByteCount(a[3]), streamId = a[1] }).ToArray()
+					.Select(a => new AttachmentData { name = a[1], contentType = a[2], streamId = a[1] }).ToArray()
 			};
 		}
 

@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Runtime.InteropServices;
 
 namespace Com.Zaltetia.Xpro.Api.Recipient {
     /// <summary>
@@ -13,36 +11,6 @@ namespace Com.Zaltetia.Xpro.Api.Recipient {
         }
 
         public int Id { get; private set; }
-    }
-
-    [ComVisible(true)]
-    public static class RecipientStates
-    {
-
-        [ComVisible(true)]
-        public static int GetId(this RecipientState value) {
-            return ((RecipientStateAttr)Attribute.GetCustomAttribute(ForValue(value), typeof(RecipientStateAttr))).Id;
-        }
-
-        /// <summary>
-        /// The first member with that id wins; unmatched ids give UNKNOWN.
-        /// </summary>
-        [ComVisible(true)]
-        public static RecipientState ById(int id)
-        {
-            foreach (RecipientState value in Enum.GetValues(typeof(RecipientState)))
-            {
-                if (value.GetId() == id) {
-                    return value;
-                }
-            }
-            return RecipientState.UNKNOWN;
-        }
-
-        private static MemberInfo ForValue(RecipientState value) {
-            return typeof(RecipientState).GetField(Enum.GetName(typeof(RecipientState), value));
-        }
-
     }
 
 }

@@ -1,6 +1,6 @@
 using Com.Zaltetia.Xpro.Api;
 using Com.Zaltetia.Xpro.Api.Recipient;
-using Com.Zaltetia.Xpro.Apiservice.Core2;
+using Com.Zaltetia.Xpro.Apiservice.Core;
 using System;
 
 namespace Com.Zaltetia.Xpro.ApiImpl.Core

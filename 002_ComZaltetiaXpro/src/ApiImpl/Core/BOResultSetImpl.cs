@@ -27,11 +27,6 @@ namespace Com.Zaltetia.Xpro.ApiImpl.Core
 				buffer.setBuffer(0, firstPage);
 		}
 
-		public int Size()
-		{
-			return size;
-		}
-
 		/// <summary>
 		/// An index outside the buffer fetches the page that starts at it.
 		/// </summary>
