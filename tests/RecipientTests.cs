@@ -59,14 +59,15 @@ namespace Tests
 		[Fact]
 		public void SyncStepsSubscribeAndRemoveListMembers()
 		{
+			// More members than one fetch page (3) of the stand-in, so the list selects page.
 			string listName = functions.CreateNewZaltetiaMailingList(session, "Sync " + Guid.NewGuid()).GetName();
-			OrgRecordInfo stays = NewContact(), leaves = NewContact(), known = NewContact();
-			functions.AddNewRecipientToMailingList(session, listName, stays);
-			functions.AddNewRecipientToMailingList(session, listName, leaves);
+			OrgRecordInfo stays = NewContact(), staysToo = NewContact(), staysAlso = NewContact(), leaves = NewContact(), known = NewContact();
+			foreach (OrgRecordInfo contact in new[] { stays, staysToo, staysAlso, leaves })
+				functions.AddNewRecipientToMailingList(session, listName, contact);
 			functions.AddingNewRecipientsToGlobalRecipientsList(session, new List<OrgRecordInfo> { known });
 			functions.AddExistingRecipientToMailingList(session, listName, known);
 
-			List<OrgRecordInfo> selection = new List<OrgRecordInfo> { stays, known };
+			List<OrgRecordInfo> selection = new List<OrgRecordInfo> { stays, staysToo, staysAlso, known };
 			Assert.Equal(1, functions.CheckRemoveableRecipientsFromMailingList(session, selection, listName));
 			Assert.Equal(1, functions.RemoveRecipientsFromMailingList(session, selection, listName));
 			Assert.Equal(0, functions.CheckRemoveableRecipientsFromMailingList(session, selection, listName));
@@ -82,7 +83,7 @@ namespace Tests
 				names.Add(members.GetString(context.GetMetaData().GetUserAttribute("Name")));
 			}
 			members.Close();
-			Assert.Equal(new[] { stays.Lastname, known.Lastname }, names);
+			Assert.Equal(new[] { stays.Lastname, staysToo.Lastname, staysAlso.Lastname, known.Lastname }, names);
 			Assert.Equal(ids, Ids(context.FindByIds(ids.ToArray())));
 			context.Close();
 		}

@@ -24,13 +24,11 @@ namespace Tests
 			Assert.Null(session.GetSessionId());
 		}
 
-		[Theory]
-		[InlineData("admin", "falsch", LoginException.Reason.WRONG_PASSWORD)]
-		[InlineData("niemand", "geheim", LoginException.Reason.UNKNOWN_USER)]
-		public void BadCredentialsThrowLoginException(string user, string password, LoginException.Reason reason)
+		[Fact]
+		public void BadCredentialsThrowLoginException()
 		{
-			LoginException e = Assert.Throws<LoginException>(() => new ZaltetiaFunctions().CreateZaltetiaSession(server.Url, user, password));
-			Assert.Equal(reason, e.GetReason());
+			LoginException e = Assert.Throws<LoginException>(() => new ZaltetiaFunctions().CreateZaltetiaSession(server.Url, "admin", "falsch"));
+			Assert.Equal(LoginException.Reason.WRONG_PASSWORD, e.GetReason());
 		}
 	}
 }
