@@ -1,4 +1,3 @@
-using Com.Zaltetia.Xpro.Api.List;
 using System;
 
 namespace Com.Zaltetia.Xpro.Api.GeneralMailing
