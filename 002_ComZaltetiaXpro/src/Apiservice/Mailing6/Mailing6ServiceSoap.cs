@@ -23,9 +23,9 @@ namespace Com.Zaltetia.Xpro.Apiservice.Mailing6 {
         /// </summary>
         public Mailing6ServiceSoap(string baseUrl) {
             // The service name is appended with no separator, so baseUrl must end with "/". A base
-            // of ".../api/" yields ".../api/Mailing5Service", but ".../api" yields
-            // ".../apiMailing5Service".
-            this.Url = baseUrl + "Mailing5Service";
+            // of ".../api/" yields ".../api/Mailing6Service", but ".../api" yields
+            // ".../apiMailing6Service".
+            this.Url = baseUrl + "Mailing6Service";
         }
         
         /// <summary>
