@@ -28,7 +28,7 @@ namespace Com.Zaltetia.Xpro.Apiservice.Unsubscriber {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://unsubscriber.apiservice.xpro.zaltetia.com", ResponseNamespace="http://unsubscriber.apiservice.xpro.zaltetia.com")]
-        [return: System.Xml.Serialization.SoapElementAttribute("selectTestrecipientsReturn")]
+        [return: System.Xml.Serialization.SoapElementAttribute("selectUnsubscriberReturn")]
         public Com.Zaltetia.Xpro.Apiservice.Recipient.RowSetData selectUnsubscriber(string sid, string remoteRefId, int listContextId, int filterId, string filter, int orderAttrId, int orderType) {
             // Invoke looks the operation up by this name, so it must stay equal to the C# method
             // name. The array order must follow the parameter list.
