@@ -27,7 +27,7 @@ namespace Com.Zaltetia.Xpro.Api.SplitTestMailing
 
 
 		[ComVisible(true)]
-		SplitTest.SplitTest GetSplitTest();
+		Com.Zaltetia.Xpro.Api.SplitTest.SplitTest GetSplitTest();
 
 
 		/// <summary>
@@ -47,11 +47,11 @@ namespace Com.Zaltetia.Xpro.Api.SplitTestMailing
 		/// one.
 		/// </summary>
 		[ComVisible(true)]
-		ROBOResultSet<Sending.Sending> FindSendings();
+		ROBOResultSet<Com.Zaltetia.Xpro.Api.Sending.Sending> FindSendings();
 
 
 		[ComVisible(true)]
-		Sending.Sending FindLastSending();
+		Com.Zaltetia.Xpro.Api.Sending.Sending FindLastSending();
 
 	}
 }

@@ -24,13 +24,13 @@ namespace Com.Zaltetia.Xpro.Api.Testprofiles
 
 		TestRecipientRowSet Select(
 			ListContext list,
-			Filter.Filter filter
+			Com.Zaltetia.Xpro.Api.Filter.Filter filter
 		);
 
 
 		TestRecipientRowSet Select(
 			ListContext list,
-			Filter.Filter filter,
+			Com.Zaltetia.Xpro.Api.Filter.Filter filter,
 			String additionalFilter
 		);
 
