@@ -22,5 +22,14 @@ namespace Tests
 			}
 			Assert.False(System.IO.File.Exists(info.FullName));
 		}
+
+		/// <summary>A value-type property read off a missing object or property gives its default.</summary>
+		[Fact]
+		public void PropertyValueOfMissingObjectOrPropertyIsDefault()
+		{
+			Assert.Equal(3, "abc".GetPropertyValue<int>("Length"));
+			Assert.Equal(0, "abc".GetPropertyValue<int>("Missing"));
+			Assert.Equal(0, ((object)null).GetPropertyValue<int>("Length"));
+		}
 	}
 }

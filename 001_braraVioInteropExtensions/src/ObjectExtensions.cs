@@ -26,7 +26,7 @@ namespace braraVio.Interop.Extensions
         /// </summary>
         public static T GetPropertyValue<T>(this object obj, string property)
         {
-            return (T)obj?.GetType()?.GetProperty(property)?.GetValue(obj, null);
+            return obj?.GetType()?.GetProperty(property)?.GetValue(obj, null) is object value ? (T)value : default(T);
         }
     }
 }
