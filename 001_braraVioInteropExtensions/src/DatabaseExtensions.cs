@@ -1,7 +1,9 @@
 using braraVio.Interop.DbServer;
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 namespace braraVio.Interop.Extensions
 {
     public static class DatabaseExtensions
@@ -100,14 +102,14 @@ namespace braraVio.Interop.Extensions
             var connectionstring = database.ConnectionString;
             builder.Append("Pooling=True;");
 
-            // Splitting on ';' and '=' breaks values that hold either character; such a pair has
-            // more than two parts and is dropped.
-            var keys = connectionstring.Split(';');
+            // Pairs are split on ';' outside quotes and at their first '=', so a quoted value keeps
+            // its ';' and any value its '='; the value text is passed on as it stands.
+            var keys = Regex.Matches(connectionstring, "(?:\"[^\"]*\"|'[^']*'|[^;])+").Cast<Match>().Select(m => m.Value);
             foreach (var key in keys)
             {
                 if (!string.IsNullOrWhiteSpace(key))
                 {
-                    var entry = key.Split('=');
+                    var entry = key.Split(new[] { '=' }, 2);
                     if (entry.Length == 2)
                     {
                         if (!string.IsNullOrWhiteSpace(entry[0]) && !string.IsNullOrWhiteSpace(entry[1]))
