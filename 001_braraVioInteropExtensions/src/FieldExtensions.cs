@@ -53,10 +53,9 @@ namespace braraVio.Interop.Extensions
 
         public static void SetDocument(this Field field, string fileName, Stream stream, SaveLocations location)
         {
-            using (var binaryReader = new BinaryReader(stream))
+            using (var binaryReader = new BinaryReader(stream, System.Text.Encoding.UTF8, true))
             {
-                // Needs a seekable stream shorter than 2 GB; the reader disposes the caller's
-                // stream.
+                // Needs a seekable stream shorter than 2 GB; the caller's stream stays open.
                 var content = binaryReader.ReadBytes((int)binaryReader.BaseStream.Length);
                 SetDocument(field, fileName, content, location);
             }

@@ -3,12 +3,12 @@ namespace braraVio.Interop.Extensions
     internal static class SearchPatterns
     {
         /// <summary>
-        /// Anchors the extension at the end of the string, but the dot is a regex wildcard and is
-        /// left unescaped.
+        /// Anchors the extension at the end of the string; the extension is escaped, so its dot
+        /// matches only a dot.
         /// </summary>
         public static string CreateExtensionPattern(string extension)
         {
-            return string.Format("{0}$",extension);
+            return string.Format("{0}$",System.Text.RegularExpressions.Regex.Escape(extension));
         }
 
         /// <summary>

@@ -54,9 +54,8 @@ namespace braraVio.Interop.Extensions
                 {
                     var index = 0;
                     var checkResult = parser.CheckExpression(nameExpression, out index);
-                    // CheckExpression results below 1 are accepted here, while the path lookup
-                    // needs below 0 and the label and type lookups need exactly -1.
-                    if (checkResult < 1)
+                    // Only negative check results are evaluated, as in the path lookup.
+                    if (checkResult < 0)
                     {
                         var request = parser.CreateRequest(nameExpression, OrgDbCreateRequestEnum.OrgDbCreateRequestEnum_STRING);
                         // A non-string result gives a null name that still returns true.

@@ -35,7 +35,7 @@ namespace braraVio.Interop.Extensions
             // A missing add-on default gives "", which finds no culture and so falls back to
             // InvariantCulture.
             var addonLanguageIdentifier = db.Properties.GetValue(addonPrefix + "_DefaultLanguage", string.Empty);
-            return GetCurrentCulture(user, addonLanguageIdentifier.ToCultureInfo());
+            return GetCurrentCulture(user, addonLanguageIdentifier.ToCultureInfo() ?? CultureInfo.InvariantCulture);
         }
 
         static CultureInfo ToCultureInfo(this string threeLetterIsoLanguageName)
@@ -43,7 +43,7 @@ namespace braraVio.Interop.Extensions
             // The first specific culture with that code wins, for example "deu" may give any
             // German region; codes are compared case-sensitively.
             var culture = CultureInfo.GetCultures(CultureTypes.SpecificCultures).FirstOrDefault(c => c.ThreeLetterISOLanguageName == threeLetterIsoLanguageName);
-            return culture ?? CultureInfo.InvariantCulture;
+            return culture;
         }
     }
 }
