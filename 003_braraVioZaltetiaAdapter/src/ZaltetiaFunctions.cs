@@ -104,8 +104,8 @@ namespace braraVio.Zaltetia.Adapter
                 recipientRowSet.MoveToInsertRow();
 
                 recipientRowSet.UpdateString(recipientMetaData.GetEmailAttribute(), newRecipient.EMail);
+                recipientRowSet.UpdateString(recipientMetaData.GetUserAttribute("Vorname"), newRecipient.Firstname);
                 recipientRowSet.UpdateString(recipientMetaData.GetUserAttribute("Name"), newRecipient.Lastname);
-                // Name and OrgRecordOID are set here, but Vorname is not.
                 recipientRowSet.UpdateString(recipientMetaData.GetUserAttribute("OrgRecordOID"), newRecipient.RecordOID);
 
                 try
@@ -115,6 +115,8 @@ namespace braraVio.Zaltetia.Adapter
                 catch (DuplicateKeyException ex)
                 {
                     Logger.Error(ex, "Error adding recipients to inx global recipients list");
+                    recipientRowSet.Close();
+                    recipientContext.Close();
                     throw;
                 }
 
@@ -203,8 +205,8 @@ namespace braraVio.Zaltetia.Adapter
                 }
 
                 // Cancellation is checked only after the current recipient is done, so a recipient
-                // is never left half processed. Because step is incremented after this check, the
-                // cancel report does not include the recipient just handled.
+                // is never left half processed. step is incremented after this check, so the
+                // cancel report adds the recipient just handled itself.
                 if (cancellationTokenSource.IsCancellationRequested)
                 {
                     Logger.Debug("Task cancelled.");
@@ -212,7 +214,7 @@ namespace braraVio.Zaltetia.Adapter
                     // new count and {4} is the existing count.
                     MessageBox.Show(string.Format("{0} von {1} Empfängern wurden verarbeitet.\n{3} Empfängerdatensätze wurden neu in ZalteTia angelegt.\n" +
                         "{4} Empfängerdatensätze existierten bereits in Zaltetia und wurden der Liste hinzugefügt.", 
-                        step, totalSteps, mailingListName, successCountNew, successCountExisting++), $"Ergebnisbericht {mailingListName}", MessageBoxButton.OK, MessageBoxImage.Information);
+                        step + 1, totalSteps, mailingListName, successCountNew, successCountExisting++), $"Ergebnisbericht {mailingListName}", MessageBoxButton.OK, MessageBoxImage.Information);
                     return;
                 }
 
@@ -235,13 +237,14 @@ namespace braraVio.Zaltetia.Adapter
         /// <param name="orgRecordInfo">OrgRecordInfo object</param>
         public bool CheckOrgOidExistsInZaltetia(Session inxSession, OrgRecordInfo orgRecordInfo)
         {
+            RecipientContext recipCtx = null;
             RecipientRowSet recipientRowSet = null;
             var bolOrgOidExists = false;
 
             Logger.Debug("Try to check if OrgOid {0} already exists in zaltetia.", orgRecordInfo.RecordOID);
             try
             {
-                RecipientContext recipCtx = inxSession.CreateRecipientContext();
+                recipCtx = inxSession.CreateRecipientContext();
                 RecipientMetaData recipMetaData = recipCtx.GetMetaData();
                 Attr orgRecordOidAttribute = recipMetaData.GetUserAttribute("OrgRecordOID");
                 var selectCriteriaOrgRecordOid = "OrgRecordOID = \"" + orgRecordInfo.RecordOID + "\"";
@@ -255,6 +258,7 @@ namespace braraVio.Zaltetia.Adapter
                     bolOrgOidExists = true;
                 }
                 recipientRowSet.Close();
+                recipCtx.Close();
                 return bolOrgOidExists;
             }
             catch (Exception)
@@ -263,7 +267,8 @@ namespace braraVio.Zaltetia.Adapter
                 bolOrgOidExists = false;
                 // If the failure happened before the select returned, recipientRowSet is still
                 // null here.
-                recipientRowSet.Close();
+                recipientRowSet?.Close();
+                recipCtx?.Close();
                 return bolOrgOidExists;
             }
         }
@@ -275,13 +280,14 @@ namespace braraVio.Zaltetia.Adapter
         /// <param name="orgRecordInfo">OrgRecordInfo object</param>
         public bool CheckEmailExistsInZaltetia(Session inxSession, OrgRecordInfo orgRecordInfo)
         {
+            RecipientContext recipCtx = null;
             RecipientRowSet recipientRowSet = null;
             var bolEmailExists = false;
 
             Logger.Debug("Try to check if Email {0} already exists in zaltetia.", orgRecordInfo.EMail);
             try
             {
-                RecipientContext recipCtx = inxSession.CreateRecipientContext();
+                recipCtx = inxSession.CreateRecipientContext();
                 RecipientMetaData recipMetaData = recipCtx.GetMetaData();
                 // FindByKey looks the recipient up by e-mail, since e-mail is the key in the
                 // recipient context. Any exception on the lookup counts as "not found".
@@ -293,13 +299,15 @@ namespace braraVio.Zaltetia.Adapter
                     bolEmailExists = true;
                 }
                 recipientRowSet.Close();
+                recipCtx.Close();
                 return bolEmailExists;
             }
             catch (Exception)
             {
                 Logger.Error("Email {0} does not exist in zaltetia.", orgRecordInfo.EMail);
                 bolEmailExists = false;
-                recipientRowSet.Close();
+                recipientRowSet?.Close();
+                recipCtx?.Close();
                 return bolEmailExists;
             }
         }
@@ -318,14 +326,16 @@ namespace braraVio.Zaltetia.Adapter
             var oldVorname = string.Empty;
             var oldName = string.Empty;
             var oldEmail = string.Empty;
+            RecipientContext recipCtx = null;
+            RecipientRowSet recipientRowSet = null;
 
             try
             {
-                RecipientContext recipCtx = inxSession.CreateRecipientContext();
+                recipCtx = inxSession.CreateRecipientContext();
                 RecipientMetaData recipMetaData = recipCtx.GetMetaData();
                 Attr orgRecordOidAttribute = recipMetaData.GetUserAttribute("OrgRecordOID");
                 var selectCriteriaOrgRecordOid = "OrgRecordOID = \"" + orgRecordInfo.RecordOID + "\"";
-                RecipientRowSet recipientRowSet = recipCtx.Select(selectCriteriaOrgRecordOid, orgRecordOidAttribute, Order.NONE);
+                recipientRowSet = recipCtx.Select(selectCriteriaOrgRecordOid, orgRecordOidAttribute, Order.NONE);
                 recipientRowSet.Next();
 
                 oldVorname = recipientRowSet.GetString(recipMetaData.GetUserAttribute("Vorname"));
@@ -354,11 +364,14 @@ namespace braraVio.Zaltetia.Adapter
 
                 recipientRowSet.CommitRowUpdate();
                 recipientRowSet.Close();
+                recipCtx.Close();
                 Logger.Debug("Update recipient properties {0} with OrgOid {1} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
             }
             catch (DuplicateKeyException ex)
             {
                 Logger.Error(ex, "Error updating recipient {0},{1},{2}. Recipients new email adress already exists.", orgRecordInfo.Lastname, orgRecordInfo.EMail, orgRecordInfo.RecordOID);
+                recipientRowSet?.Close();
+                recipCtx?.Close();
                 MessageBox.Show($"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldVorname}\nName: {oldName}\nEmail: {oldEmail}\n\nkonnte nicht mit den neuen Daten" +
                     $"\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden." +
                     $"\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.",
@@ -367,6 +380,8 @@ namespace braraVio.Zaltetia.Adapter
             catch (Exception)
             {
                 Logger.Error("Error updating recipient properties {0} with OrgOid {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+                recipientRowSet?.Close();
+                recipCtx?.Close();
                 throw;
             }
         }
@@ -400,6 +415,7 @@ namespace braraVio.Zaltetia.Adapter
 
                 recipientRowSet.CommitRowUpdate();
                 recipientRowSet.Close();
+                recipCtx.Close();
                 Logger.Debug("Adding existing recipient {0} to mailing list {1} successfully.", orgRecordInfo.Lastname, mailingListName);
             }
             catch (Exception)
@@ -436,6 +452,7 @@ namespace braraVio.Zaltetia.Adapter
                 recipientRowSet.UpdateDatetime(recipMetaData.GetSubscriptionAttribute(recipListCtx), new TDatetime(DateTime.Now));
                 recipientRowSet.CommitRowUpdate();
                 recipientRowSet.Close();
+                recipCtx.Close();
             }
             catch (DuplicateKeyException ex)
             {
