@@ -2,6 +2,7 @@ using Microsoft.Office.Interop.Outlook;
 using braraVio.Zaltetia.Adapter.Enums;
 using braraVio.Zaltetia.Adapter.ReportMessageClass;
 using braraVio.Interop.DbServer;
+using braraVio.Interop.Extensions.IO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -78,21 +79,28 @@ namespace braraVio.Zaltetia.Adapter
             });
 
             //Context manager ermitteln
-            Com.Zaltetia.Xpro.Api.BOResultSet inxListContextManagerResultSet = viewModel.zaltetiaFunctions.GetAllMailingListsFromZaltetia(inxSession);
+            Com.Zaltetia.Xpro.Api.BOResultSet inxListContextManagerResultSet = null;
 
             //Namen der Mailinglisten in Liste abspeichern
             List<string> zaltetiaMailingLists = new List<string>();
-            foreach (Com.Zaltetia.Xpro.Api.List.ListContext listContext in ((Com.Zaltetia.Xpro.Api.BOResultSet)inxListContextManagerResultSet)) //Liste Durchlaufen
+            try
             {
-                zaltetiaMailingLists.Add(listContext.GetName().ToString());
+                inxListContextManagerResultSet = viewModel.zaltetiaFunctions.GetAllMailingListsFromZaltetia(inxSession);
+                foreach (Com.Zaltetia.Xpro.Api.List.ListContext listContext in ((Com.Zaltetia.Xpro.Api.BOResultSet)inxListContextManagerResultSet)) //Liste Durchlaufen
+                {
+                    zaltetiaMailingLists.Add(listContext.GetName().ToString());
+                }
+            }
+            finally
+            {
+                // The result set and the session are closed also when reading the lists throws;
+                // the exception then goes to the caller.
+                inxListContextManagerResultSet?.Close();
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
             }
 
             //System Liste entfernen da sie eh immer leer ist
             zaltetiaMailingLists.Remove("system");
-
-            // The session is closed only when everything before it succeeds. An exception leaves
-            // the session open and goes to the caller.
-            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
 
             //Den Mailing Listen Namen alphabetisch sortieren
             zaltetiaMailingLists.Sort();
@@ -114,9 +122,10 @@ namespace braraVio.Zaltetia.Adapter
             if (!string.IsNullOrEmpty(zalteTiaingListName))
             {
                 Com.Zaltetia.Xpro.Api.BOResultSet zalteTiaingSet = null;
+                Com.Zaltetia.Xpro.Api.Session inxSession = null;
                 try
                 {
-                    Com.Zaltetia.Xpro.Api.Session inxSession = await Task.Run(() =>
+                    inxSession = await Task.Run(() =>
                     {
                         return viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl, viewModel.InxUserName, viewModel.InxPassword);
                     });
@@ -150,12 +159,13 @@ namespace braraVio.Zaltetia.Adapter
                 catch (Exception ex)
                 {
                     Logger.Error(ex, "Error getting mailings by mailinglist name ({0})", zalteTiaingListName);
+                    viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                     throw;
                 }
                 finally
                 {
-                    // The result set is closed on both success and error. On error the session
-                    // itself is not closed.
+                    // The result set is closed on both success and error. On error the catch
+                    // above closes the session as well.
                     if (zalteTiaingSet != null) zalteTiaingSet.Close();
                 }
             }
@@ -174,8 +184,14 @@ namespace braraVio.Zaltetia.Adapter
         internal async Task CreateRecipientsInGlobalRecipientsList(List<OrgRecordInfo> markedRecordInfos)
         {
             Com.Zaltetia.Xpro.Api.Session inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl, viewModel.InxUserName, viewModel.InxPassword);
-            viewModel.zaltetiaFunctions.AddingNewRecipientsToGlobalRecipientsList(inxSession, markedRecordInfos);
-            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+            try
+            {
+                viewModel.zaltetiaFunctions.AddingNewRecipientsToGlobalRecipientsList(inxSession, markedRecordInfos);
+            }
+            finally
+            {
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+            }
         }
 
         /// <summary>
@@ -184,16 +200,24 @@ namespace braraVio.Zaltetia.Adapter
         internal async Task CreateRecipientsInMailingList(List<OrgRecordInfo> markedRecordInfos, IProgress<ProgbarReportMessage> progbarProgress, System.Threading.CancellationTokenSource cancellationTokenSource)
         {
             Com.Zaltetia.Xpro.Api.Session inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl, viewModel.InxUserName, viewModel.InxPassword);
-            // The marked records and list name come from the view model. The markedRecordInfos
-            // argument is not used.
-            viewModel.zaltetiaFunctions.AddingRecipientsToMailingList(inxSession, viewModel.MarkedRecordInfos, viewModel.SelectedZalteTiaingListName, progbarProgress, cancellationTokenSource);
-            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+            try
+            {
+                // The marked records and list name come from the view model. The markedRecordInfos
+                // argument is not used.
+                viewModel.zaltetiaFunctions.AddingRecipientsToMailingList(inxSession, viewModel.MarkedRecordInfos, viewModel.SelectedZalteTiaingListName, progbarProgress, cancellationTokenSource);
+            }
+            finally
+            {
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+            }
         }
 
         internal async Task GetZaltetiaSendingData(MailingInfo selectedZalteTiaingName, IProgress<ProgbarReportMessage> progbarProgress, System.Threading.CancellationTokenSource cancellationTokenSource)
         {
             Logger.Debug("Try to build inxSendingData for mailing '{0}'", selectedZalteTiaingName.MailingName);
 
+            Com.Zaltetia.Xpro.Api.Session inxSession = null;
+            Com.Zaltetia.Xpro.Api.Sending.IndividualSendingRowSet inxIndividualSendingRecipientRowSet = null;
             try
             {
                 //Createn the needed objekt's and variables
@@ -218,7 +242,7 @@ namespace braraVio.Zaltetia.Adapter
              
 
                 //Wir erstellen uns eine Inx Session
-                Com.Zaltetia.Xpro.Api.Session inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl, viewModel.InxUserName, viewModel.InxPassword);
+                inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl, viewModel.InxUserName, viewModel.InxPassword);
 
                 //GeneralMailingManager
                 Com.Zaltetia.Xpro.Api.GeneralMailing.GeneralMailingManager inxGeneralMailingManager = inxSession.GetGeneralMailingManager();
@@ -242,7 +266,7 @@ namespace braraVio.Zaltetia.Adapter
                 Com.Zaltetia.Xpro.Api.Sending.Sending inxSending = inxSendingHistoryManager.FindLastSendingForMailing(selectedMailingID);
 
                 //Individual sending recipient table abfragen
-                Com.Zaltetia.Xpro.Api.Sending.IndividualSendingRowSet inxIndividualSendingRecipientRowSet = inxSending.FindIndividualSendings();
+                inxIndividualSendingRecipientRowSet = inxSending.FindIndividualSendings();
 
                 //MaxProgressbar value
                 progressMaxCount = inxIndividualSendingRecipientRowSet.GetRowCount();
@@ -263,9 +287,9 @@ namespace braraVio.Zaltetia.Adapter
                     {
                         //Prüfen ob das Mailing bounced ist, wenn ja welcher Kategorie
                         isReceived = true;
-                        // isReceived is reset for each recipient, but bounceCategoryString is not.
-                        // A non-bounced recipient after a bounced one keeps the earlier category
-                        // text in its item.
+                        // Both are reset for each recipient, so a non-bounced recipient after a
+                        // bounced one does not keep the earlier category text in its item.
+                        bounceCategoryString = string.Empty;
                         if (viewModel.RecipientsMailingBounced)
                         {
                             if (inxIndividualSendingRecipientRowSet.HasBounced())
@@ -357,7 +381,10 @@ namespace braraVio.Zaltetia.Adapter
                     if (cancellationTokenSource.IsCancellationRequested)
                     {
                         Logger.Debug("Task was cancelled.");
-                        ShowSumOfWriteSendDataItemResultInfosMsgBox(progressCounter, progressMaxCount, missingInxRecipientCount, sumOfWriteSendDataItemResultInfos);
+                        inxIndividualSendingRecipientRowSet.Close();
+                        viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+                        // The row just handled is not yet in progressCounter, so it is added here.
+                        ShowSumOfWriteSendDataItemResultInfosMsgBox(progressCounter + 1, progressMaxCount, missingInxRecipientCount, sumOfWriteSendDataItemResultInfos);
                         return;
                     }
 
@@ -384,6 +411,8 @@ namespace braraVio.Zaltetia.Adapter
             catch (Exception ex)
             {
                 Logger.Error(ex, "Error building inxSendingData.");
+                inxIndividualSendingRecipientRowSet?.Close();
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                 throw;
             }
         }
@@ -533,10 +562,12 @@ namespace braraVio.Zaltetia.Adapter
                 {
                     Com.Zaltetia.Xpro.Api.Bounce.BounceCategory foundBounceCategory = currentBounce.GetCategory();
                     Logger.Debug("Getting bounce category {0} for mailingId {1} and recipientId {2} successful", foundBounceCategory, selectedMailingID, recipientId);
+                    bounceResultSet.Close();
                     return foundBounceCategory;
                 }
             }
             Logger.Error("Error trying to get bounce category for mailingId {0} and recipientId {1}, recipientID was not found in the bounce result set.", selectedMailingID, recipientId);
+            bounceResultSet.Close();
             // A bounced row without a matching bounce record falls back to OTHER instead of
             // failing the run.
             return Com.Zaltetia.Xpro.Api.Bounce.BounceCategory.OTHER;
@@ -617,7 +648,17 @@ namespace braraVio.Zaltetia.Adapter
                 List<Com.Zaltetia.Xpro.Api.Rendering.Attachment> attachments = content.GetAttachments().ToList();
                 foreach (Com.Zaltetia.Xpro.Api.Rendering.Attachment attachment in attachments)
                 {
-                    mailItem.Attachments.Add(attachment, System.Type.Missing, System.Type.Missing, System.Type.Missing);
+                    // Outlook adds an attachment from a file, so the content goes through a
+                    // temporary file named after the attachment; Add copies it into the item.
+                    using (System.IO.Stream attachmentContent = attachment.GetContent())
+                    using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
+                    {
+                        attachmentContent.CopyTo(bytes);
+                        using (braraVio.Interop.Extensions.TemporaryFile attachmentFile = new braraVio.Interop.Extensions.TemporaryFile(attachment.GetName().ReplaceInvalidPathChars('_'), bytes.ToArray()))
+                        {
+                            mailItem.Attachments.Add(attachmentFile.Info.FullName, System.Type.Missing, System.Type.Missing, System.Type.Missing);
+                        }
+                    }
                 }
 
                 Logger.Debug("Rendering mail object (mailingId {0} / recipientId {1}) successful.", mailingId, recipientId);
@@ -676,7 +717,7 @@ namespace braraVio.Zaltetia.Adapter
                     List<Com.Zaltetia.Xpro.Api.Rendering.Attachment> attachments = content.GetAttachments().ToList();
                     foreach (Com.Zaltetia.Xpro.Api.Rendering.Attachment attachment in attachments)
                     {
-                        mailItem.Attachments.Add((System.Net.Mail.Attachment)(object)attachment);
+                        mailItem.Attachments.Add(new System.Net.Mail.Attachment(attachment.GetContent(), attachment.GetName(), attachment.GetContentType()));
                     }
 
                     Logger.Debug("Rendering mail object (mailingId {0} / recipientId {1}) successful.", mailingId, recipientId);
