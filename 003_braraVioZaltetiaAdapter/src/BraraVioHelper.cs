@@ -201,7 +201,7 @@ namespace braraVio.Zaltetia.Adapter
         internal void MarkRecipientsInBraravio(IProgress<ProgbarReportMessage> progbarProgress,
                                                CancellationTokenSource cancellationTokenSource)
         {
-            Logger.Debug("Try to get all recipients of mailing list {0].", viewModel.SelectedZalteTiaingListName);
+            Logger.Debug("Try to get all recipients of mailing list {0}.", viewModel.SelectedZalteTiaingListName);
 
             List<int> RecipientIDs = new List<int>();
 
@@ -244,6 +244,8 @@ namespace braraVio.Zaltetia.Adapter
                                     MessageBoxButton.OK,
                                     MessageBoxImage.Information);
 
+                    rs.Close();
+                    InxApiSession.Close();
                     return;
                 }
                 else
@@ -468,7 +470,8 @@ namespace braraVio.Zaltetia.Adapter
 
                         //Now get the id of the created document and save in memory for better performance
                         string sqlDokumentID = $"select D.ID from Dokumente as D inner join Ordner as O on O.ID = D.OrdnerID " +
-                                               $"where O.Folder = '{EscapeSql(inxSendingDataItem.MailingListName)}' and D.Betreff = '{EscapeSql(inxSendingDataItem.MailingName)}'";
+                                               $"where O.Folder = '{EscapeSql(inxSendingDataItem.MailingListName)}' and D.Betreff = '{EscapeSql(inxSendingDataItem.MailingName)}'" +
+                                               $" and D.OrdnerID = '{idListFolder}' And D.CSTM_ZalteTiaingId = '{inxSendingDataItem.MailingId}'";
                         ADODB.Recordset rsDokumentID = new ADODB.Recordset();
                         rsDokumentID = viewModel.OrgApplication.Database.Connection.Execute(sqlDokumentID, out affectedRecords);
 
