@@ -21,16 +21,19 @@ namespace braraVio.Zaltetia.Adapter
         public void RunWithApplication(Application app)
         {
             // With initiallyOwned true, createdNew tells whether this call created the named
-            // mutex. Storing it on ViewModel keeps it reachable for as long as the window lives.
-            ViewModel._mutex = new Mutex(true, ViewModel.appGuid, out createdNew);
+            // mutex. Only a created one is stored on ViewModel, which keeps it reachable for as
+            // long as the window lives; the handle of a later call is closed at once.
+            Mutex mutex = new Mutex(true, ViewModel.appGuid, out createdNew);
 
             if (!createdNew)
             {
+                mutex.Close();
                 MessageBox.Show("Öffnen nicht möglich. Eine InProc Instanz von braraVio.Zaltetia.Adapter läuft bereits.", 
                     "Hinweis", MessageBoxButton.OK, MessageBoxImage.Warning);
                 return;
             }
 
+            ViewModel._mutex = mutex;
             var mw = new MainWindow();
             var dc = mw.DataContext as ViewModel;
 

@@ -668,7 +668,7 @@ namespace braraVio.Zaltetia.Adapter
         public void OnCollectionChanged(string collectionName)
         {
             if (CollectionChanged != null)
-                CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset, collectionName));
+                CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
         #endregion INotifiy
     }

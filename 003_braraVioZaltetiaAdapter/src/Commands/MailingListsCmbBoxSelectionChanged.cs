@@ -59,9 +59,16 @@ namespace braraVio.Zaltetia.Adapter.Commands
                         viewModel.ProgbarVisibility = Visibility.Visible;
                         viewModel.ProgBarIsIndeterminate = true;
 
-                        // Uses the stored item text, not SelectedZalteTiaingListName, as the list
-                        // name.
-                        viewModel.ZalteTiaingsNames = await Task.Run(() => viewModel.zaltetiaHelper.GetMailingsFromZaltetia(selectedCmbBoxItem));
+                        try
+                        {
+                            // Uses the stored item text, not SelectedZalteTiaingListName, as the list
+                            // name.
+                            viewModel.ZalteTiaingsNames = await Task.Run(() => viewModel.zaltetiaHelper.GetMailingsFromZaltetia(selectedCmbBoxItem));
+                        }
+                        catch (Exception e)
+                        {
+                            MessageBox.Show(String.Format("Fehler: '{0}", e.Message), String.Format("Zaltetia Mailings beziehen - {0}", e.Source), MessageBoxButton.OK, MessageBoxImage.Error);
+                        }
                         
                         viewModel.ProgbarVisibility = Visibility.Hidden;
                         viewModel.ProgBarIsIndeterminate = false;
