@@ -57,9 +57,16 @@ namespace braraVio.Zaltetia.Adapter.Commands
                     {
                         viewModel.ProgbarVisibility = Visibility.Visible;
                         viewModel.ProgBarIsIndeterminate = true;
-                        // Any exception here is not caught, so the progress bar stays visible and
-                        // indeterminate.
-                        viewModel.ZalteTiaingsNames = await Task.Run(() => viewModel.zaltetiaHelper.GetMailingsFromZaltetia(selectedCmbBoxItem));
+                        try
+                        {
+                            viewModel.ZalteTiaingsNames = await Task.Run(() => viewModel.zaltetiaHelper.GetMailingsFromZaltetia(selectedCmbBoxItem));
+                        }
+                        catch (Exception ex)
+                        {
+                            Application.Current.Dispatcher.Invoke(() =>
+                               MessageBox.Show(Application.Current.MainWindow, $"Fehler: '{ex.Message}", $"Zaltetia Mailings beziehen - {ex.Source}", MessageBoxButton.OK, MessageBoxImage.Error));
+                        }
+                        // Reached after success or a shown error.
                         viewModel.ProgbarVisibility = Visibility.Hidden;
                         viewModel.ProgBarIsIndeterminate = false;
                         CommandManager.InvalidateRequerySuggested();
