@@ -96,14 +96,16 @@ namespace braraVio.Zaltetia.Adapter.Commands
                     viewModel.InxApiAccountIsValid = false;
                     viewModel.SelectedTabItemIndex = 2;
                 };
-                viewModel.ProgbarVisibility = Visibility.Hidden;
-                viewModel.ProgBarIsIndeterminate = false;
-                CommandManager.InvalidateRequerySuggested();
             }
             catch (Exception e)
             {
+                Application.Current.Dispatcher.Invoke(() =>
+                   MessageBox.Show(Application.Current.MainWindow, $"Fehler: '{e.Message}", $"Zaltetia-Verbindung testen - {e.Source}", MessageBoxButton.OK, MessageBoxImage.Error));
             }
-
+            // Reached after success or a shown error, so the command is enabled again.
+            viewModel.ProgbarVisibility = Visibility.Hidden;
+            viewModel.ProgBarIsIndeterminate = false;
+            CommandManager.InvalidateRequerySuggested();
 
         }
 
