@@ -82,14 +82,15 @@ namespace braraVio.Zaltetia.Adapter.Automation
             var factory = new ComAutomationProxyFactory(this);
 
             // Registered SUSPENDED, so no client can activate the class before
-            // CoResumeClassObjects. If resuming fails, the registration is revoked so no
-            // half-ready class object stays registered.
+            // CoResumeClassObjects, and MULTIPLEUSE, so a later activation reaches this running
+            // process again. If resuming fails, the registration is revoked so no half-ready
+            // class object stays registered.
             Int32 result = NativeMethods.CoRegisterClassObject
             (
                 ref clsid,
                 factory,
                 CLSCTX.LOCAL_SERVER,
-                REGCLS.SUSPENDED,
+                REGCLS.MULTIPLEUSE | REGCLS.SUSPENDED,
                 out _classToken
             );
             // Any nonzero HRESULT counts as failure, including S_FALSE (1). Negative codes print
