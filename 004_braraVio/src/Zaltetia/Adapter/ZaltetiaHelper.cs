@@ -286,9 +286,10 @@ namespace braraVio.Zaltetia.Adapter
                     // Their ids are not added to idList, so they are not marked later either.
                     if (VerifyRecipientId(inxSession, inxIndividualSendingRecipientRowSet.GetRecipientId()))
                     {
-                        // isReceived is reset for each recipient and only becomes false when
-                        // bounce evaluation is switched on and the row has bounced.
+                        // isReceived and the bounce category are reset for each recipient; they
+                        // only change when bounce evaluation is switched on and the row has bounced.
                         isReceived = true;
+                        bounceCategoryString = string.Empty;
                         if (viewModel.RecipientsMailingBounced)
                         {
                             if (inxIndividualSendingRecipientRowSet.HasBounced())
