@@ -234,6 +234,8 @@ namespace braraVio.Zaltetia.Adapter
         internal async Task GetZaltetiaSendingData(MailingInfo selectedZalteTiaingName, IProgress<ReportMessageClass.ProgbarReportMessage> progbarProgress, CancellationTokenSource cancellationTokenSource)
         {
             Logger.Debug("Try to build inxSendingData for mailing '{0}'", selectedZalteTiaingName.MailingName);
+            Com.Zaltetia.Xpro.Api.Session inxSession = null;
+            Com.Zaltetia.Xpro.Api.Sending.IndividualSendingRowSet inxIndividualSendingRecipientRowSet = null;
 
             try
             {
@@ -253,7 +255,7 @@ namespace braraVio.Zaltetia.Adapter
                 // first recipient of this run gets a rendered mail again.
                 viewModel.IsOneMailAlreadyDocInNormalMode = false;
 
-                var inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl,
+                inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl,
                                                                                  viewModel.InxUserName,
                                                                                  viewModel.InxPassword);
 
@@ -270,7 +272,7 @@ namespace braraVio.Zaltetia.Adapter
                 // Only the last sending of the mailing is read, so results from earlier sendings
                 // of the same mailing are not processed.
                 Com.Zaltetia.Xpro.Api.Sending.Sending inxSending = inxSendingHistoryManager.FindLastSendingForMailing(selectedMailingID);
-                Com.Zaltetia.Xpro.Api.Sending.IndividualSendingRowSet inxIndividualSendingRecipientRowSet = inxSending.FindIndividualSendings();
+                inxIndividualSendingRecipientRowSet = inxSending.FindIndividualSendings();
 
                 // The row count is taken before iterating and is the maximum for both the progress
                 // bar and the summary.
@@ -353,13 +355,16 @@ namespace braraVio.Zaltetia.Adapter
                     }
 
                     // Cancellation is checked only after the current recipient has been fully
-                    // written. The counter has not yet been increased for it, so the summary shows
-                    // one less than the number processed. On cancel the row set is not closed,
-                    // recipients are not marked and the session stays open.
+                    // written. The counter has not yet been increased for it, so the summary adds
+                    // it. On cancel the row set is closed, the recipients so far are marked and the
+                    // session is closed, as after the loop.
                     if (cancellationTokenSource.IsCancellationRequested)
                     {
                         Logger.Debug("Task was cancelled.");
-                        ShowSumOfWriteSendDataItemResultInfosMsgBox(progressCounter, progressMaxCount, missingInxRecipientCount, sumOfWriteSendDataItemResultInfos);
+                        inxIndividualSendingRecipientRowSet.Close();
+                        MarkRecordsInBraravio(inxSession, idList);
+                        viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+                        ShowSumOfWriteSendDataItemResultInfosMsgBox(progressCounter + 1, progressMaxCount, missingInxRecipientCount, sumOfWriteSendDataItemResultInfos);
                         return;
                     }
                     // The counter includes skipped recipients, so the progress bar reaches the
@@ -386,6 +391,8 @@ namespace braraVio.Zaltetia.Adapter
             catch (Exception ex)
             {
                 Logger.Error(ex, "Error building inxSendingData.");
+                inxIndividualSendingRecipientRowSet?.Close();
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                 throw;
             }
         }
