@@ -533,11 +533,13 @@ namespace braraVio.Zaltetia.Adapter
                 {
                     bounceCategory = (Com.Zaltetia.Xpro.Api.Bounce.BounceCategory)inxBounce.GetCategory();
                     Logger.Debug("Getting bounce category {0} for mailingId {1} and recipientId {2} successful", bounceCategory, selectedMailingID, recipientId);
+                    inxBounceResultSet.Close();
                     return bounceCategory;
                 }
             }
 
             Logger.Error("Error trying to get bounce category for mailingId {0} and recipientId {1}, recipientID was not found in the bounce result set.", selectedMailingID, recipientId);
+            inxBounceResultSet.Close();
             // When the recipient is not among the mailing's bounces, it logs an error and returns
             // the fixed category value 2 instead of throwing.
             return (Com.Zaltetia.Xpro.Api.Bounce.BounceCategory)2;
