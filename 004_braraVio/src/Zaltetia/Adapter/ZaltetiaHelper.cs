@@ -131,9 +131,10 @@ namespace braraVio.Zaltetia.Adapter
             if (!string.IsNullOrEmpty(zalteTiaingListName))
             {
                 Com.Zaltetia.Xpro.Api.BOResultSet zalteTiaingSet = null;
+                Com.Zaltetia.Xpro.Api.Session inxSession = null;
                 try
                 {
-                    var inxSession = await Task.Run(() =>
+                    inxSession = await Task.Run(() =>
 
                         viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl,
                                                             viewModel.InxUserName,
@@ -172,6 +173,7 @@ namespace braraVio.Zaltetia.Adapter
                 catch (Exception ex)
                 {
                     Logger.Error(ex, "Error getting mailings by mailinglist name ({0})");
+                    viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                     throw;
                 }
                 finally
@@ -882,6 +884,7 @@ namespace braraVio.Zaltetia.Adapter
                 attributeManager.Create("Name", Com.Zaltetia.Xpro.Api.Recipient.DataType.dt_string, 50);
                 notPreExistingUserAttribute = true;
             }
+            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
 
             // The dialog cannot tell which attributes were created. One new attribute is enough to
             // report that all four were created.
@@ -965,6 +968,7 @@ namespace braraVio.Zaltetia.Adapter
                 allColumnsExist = false;
             }
 
+            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
             return allColumnsExist;
         }
     }
