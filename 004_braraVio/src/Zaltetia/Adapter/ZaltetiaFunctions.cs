@@ -307,20 +307,20 @@ namespace braraVio.Zaltetia.Adapter
 					}
 				}
 				// Cancellation is checked after the current recipient has been fully handled, so
-				// no recipient is left half-processed. The summary is shown before returning
-				// early.
+				// no recipient is left half-processed. The summary, which counts that recipient in,
+				// is shown before returning early.
 				if (cancellationTokenSource.IsCancellationRequested)
 				{
 					Logger.Debug("Task cancelled.");
 					System.Windows.Application.Current.Dispatcher.Invoke(new Action(() =>
 					{
-						MessageBox.Show(Application.Current.MainWindow, $"{progressCounter} von {progressMaxCount} Empfänger der\nMailing-Liste \"{mailingListName}\" wurden verarbeitet.\n\n{removedRecipientsCounter} Empfängerdatensätze\nwurden aus der Mailing-Liste entfernt. \n\n{insertedRecipientsCounter} Empfängerdatensätze\nwurden neu in ZalteTia angelegt.\n\n{existingRecipientsCounter++} Empfängerdatensätze\nexistierten bereits in Zaltetia und wurden der Liste hinzugefügt.", $"Ergebnisbericht - Empfängerdaten nach Zaltetia exportieren - {mailingListName}", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+						MessageBox.Show(Application.Current.MainWindow, $"{progressCounter + 1} von {progressMaxCount} Empfänger der\nMailing-Liste \"{mailingListName}\" wurden verarbeitet.\n\n{removedRecipientsCounter} Empfängerdatensätze\nwurden aus der Mailing-Liste entfernt. \n\n{insertedRecipientsCounter} Empfängerdatensätze\nwurden neu in ZalteTia angelegt.\n\n{existingRecipientsCounter++} Empfängerdatensätze\nexistierten bereits in Zaltetia und wurden der Liste hinzugefügt.", $"Ergebnisbericht - Empfängerdaten nach Zaltetia exportieren - {mailingListName}", MessageBoxButton.OK, MessageBoxImage.Asterisk);
 					}));
 					return;
 				}
 
-				// The counter is raised after the cancellation check. A recipient handled in the
-				// cancelled iteration is therefore not included in the reported count.
+				// The counter is raised after the cancellation check, so the cancel summary above
+				// adds the recipient handled in the cancelled iteration.
 				progressCounter++;
 				progbarProgress.Report(new ReportMessageClass.ProgbarReportMessage { Maximum = progressMaxCount, Value = progressCounter });
 			}
