@@ -107,6 +107,8 @@ namespace braraVio.Zaltetia.Adapter
 				catch (DuplicateKeyException e)
 				{
 					Logger.Error(e, "Error adding recipients to inx global recipients list");
+					recipientRowSet.Close();
+					recipientContext.Close();
 					throw;
 				}
 				recipientRowSet.Close();
@@ -484,6 +486,7 @@ namespace braraVio.Zaltetia.Adapter
 			string oldRecipientsFirstname = string.Empty;
 			string oldRecipientsName = string.Empty;
 			string oldRecipientsEmail = string.Empty;
+			RecipientRowSet recipientRowSet = null;
 			try
 			{
 				RecipientContext recipientContext = inxSession.CreateRecipientContext();
@@ -492,7 +495,7 @@ namespace braraVio.Zaltetia.Adapter
 
 				String selectSql = "OrgRecordOID = " + "\"" + orgRecordInfo.RecordOID + "\"";
 
-				RecipientRowSet recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, 0);
+				recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, 0);
 				recipientRowSet.Next();
 
 				oldRecipientsFirstname = recipientRowSet.GetString(recipientMetaData.GetUserAttribute("Vorname"));
@@ -530,6 +533,7 @@ namespace braraVio.Zaltetia.Adapter
 			catch (DuplicateKeyException e)
 			{
 				Logger.Error(e, "Error updating recipient {0},{1},{2}. Recipients new email adress already exists.", orgRecordInfo.Lastname, orgRecordInfo.EMail, orgRecordInfo.RecordOID);
+				recipientRowSet.Close();
 
 				System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(Application.Current.MainWindow, $"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldRecipientsFirstname}\nName: {oldRecipientsName}\nEmail: {oldRecipientsEmail}\n\nkonnte nicht mit den neuen Daten\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden.\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.", "Zaltetia Empfänger Aktualisierung - Doppelter Eintrag", MessageBoxButton.OK, MessageBoxImage.Exclamation)));
 			}
