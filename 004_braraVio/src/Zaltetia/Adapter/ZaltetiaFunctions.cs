@@ -423,7 +423,7 @@ namespace braraVio.Zaltetia.Adapter
 
 		public void UpdateExistingRecipientByMailInMailingList(Com.Zaltetia.Xpro.Api.Session inxSession, OrgRecordInfo orgRecordInfo)
 		{
-			Logger.Debug("Try to update recipient properties {0} with EMail {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
+			Logger.Debug("Try to update recipient properties {0} with EMail {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
 			string oldRecipientsFirstname = string.Empty;
 			string oldRecipientsName = string.Empty;
 			string oldRecipientsOrgRecOid = string.Empty;
@@ -461,23 +461,23 @@ namespace braraVio.Zaltetia.Adapter
 
 				recipientRowSet.CommitRowUpdate();
 				recipientRowSet.Close();
-				Logger.Debug("Update recipient properties {0} with EMail {0} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
+				Logger.Debug("Update recipient properties {0} with EMail {1} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
 			}
 			catch (DuplicateKeyException e)
 			{
 				Logger.Error(e, "Error updating recipient {0},{1},{2}. Recipients new email adress already exists.", orgRecordInfo.Lastname, orgRecordInfo.EMail, orgRecordInfo.RecordOID);
-				System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(Application.Current.MainWindow, $"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldRecipientsFirstname}\nName: {oldRecipientsName}\nEmail: {oldRecipientsOrgRecOid}\n\nkonnte nicht mit den neuen Daten\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden.\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.", "Zaltetia Empfänger Aktualisierung - Doppelter Eintrag", MessageBoxButton.OK, MessageBoxImage.Exclamation)));
+				System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(Application.Current.MainWindow, $"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldRecipientsFirstname}\nName: {oldRecipientsName}\nOrgOid: {oldRecipientsOrgRecOid}\n\nkonnte nicht mit den neuen Daten\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden.\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.", "Zaltetia Empfänger Aktualisierung - Doppelter Eintrag", MessageBoxButton.OK, MessageBoxImage.Exclamation)));
 			}
 			catch (Exception)
 			{
-				Logger.Error("Error updating recipient properties {0} with EMail {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
+				Logger.Error("Error updating recipient properties {0} with EMail {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
 				throw;
 			}
 		}
 
 		public void UpdateExistingRecipientByOrgOidInMailingList(Com.Zaltetia.Xpro.Api.Session inxSession, OrgRecordInfo orgRecordInfo)
 		{
-			Logger.Debug("Try to update recipient properties {0} with OrgOid {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+			Logger.Debug("Try to update recipient properties {0} with OrgOid {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
 			if (!IsSafeFilterValue(orgRecordInfo.RecordOID))
 			{
 				Logger.Error("OrgOid {0} contains invalid characters.", orgRecordInfo.RecordOID);
@@ -528,7 +528,7 @@ namespace braraVio.Zaltetia.Adapter
 
 				recipientRowSet.CommitRowUpdate();
 				recipientRowSet.Close();
-				Logger.Debug("Update recipient properties {0} with OrgOid {0} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+				Logger.Debug("Update recipient properties {0} with OrgOid {1} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
 			}
 			catch (DuplicateKeyException e)
 			{
@@ -539,7 +539,7 @@ namespace braraVio.Zaltetia.Adapter
 			}
 			catch (Exception)
 			{
-				Logger.Error("Error updating recipient properties {0} with OrgOid {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+				Logger.Error("Error updating recipient properties {0} with OrgOid {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
 				throw;
 			}
 		}
