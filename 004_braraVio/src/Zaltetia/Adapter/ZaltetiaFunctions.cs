@@ -107,6 +107,8 @@ namespace braraVio.Zaltetia.Adapter
 				catch (DuplicateKeyException e)
 				{
 					Logger.Error(e, "Error adding recipients to inx global recipients list");
+					recipientRowSet.Close();
+					recipientContext.Close();
 					throw;
 				}
 				recipientRowSet.Close();
@@ -307,20 +309,20 @@ namespace braraVio.Zaltetia.Adapter
 					}
 				}
 				// Cancellation is checked after the current recipient has been fully handled, so
-				// no recipient is left half-processed. The summary is shown before returning
-				// early.
+				// no recipient is left half-processed. The summary, which counts that recipient in,
+				// is shown before returning early.
 				if (cancellationTokenSource.IsCancellationRequested)
 				{
 					Logger.Debug("Task cancelled.");
 					System.Windows.Application.Current.Dispatcher.Invoke(new Action(() =>
 					{
-						MessageBox.Show(Application.Current.MainWindow, $"{progressCounter} von {progressMaxCount} Empfänger der\nMailing-Liste \"{mailingListName}\" wurden verarbeitet.\n\n{removedRecipientsCounter} Empfängerdatensätze\nwurden aus der Mailing-Liste entfernt. \n\n{insertedRecipientsCounter} Empfängerdatensätze\nwurden neu in ZalteTia angelegt.\n\n{existingRecipientsCounter++} Empfängerdatensätze\nexistierten bereits in Zaltetia und wurden der Liste hinzugefügt.", $"Ergebnisbericht - Empfängerdaten nach Zaltetia exportieren - {mailingListName}", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+						MessageBox.Show(Application.Current.MainWindow, $"{progressCounter + 1} von {progressMaxCount} Empfänger der\nMailing-Liste \"{mailingListName}\" wurden verarbeitet.\n\n{removedRecipientsCounter} Empfängerdatensätze\nwurden aus der Mailing-Liste entfernt. \n\n{insertedRecipientsCounter} Empfängerdatensätze\nwurden neu in ZalteTia angelegt.\n\n{existingRecipientsCounter++} Empfängerdatensätze\nexistierten bereits in Zaltetia und wurden der Liste hinzugefügt.", $"Ergebnisbericht - Empfängerdaten nach Zaltetia exportieren - {mailingListName}", MessageBoxButton.OK, MessageBoxImage.Asterisk);
 					}));
 					return;
 				}
 
-				// The counter is raised after the cancellation check. A recipient handled in the
-				// cancelled iteration is therefore not included in the reported count.
+				// The counter is raised after the cancellation check, so the cancel summary above
+				// adds the recipient handled in the cancelled iteration.
 				progressCounter++;
 				progbarProgress.Report(new ReportMessageClass.ProgbarReportMessage { Maximum = progressMaxCount, Value = progressCounter });
 			}
@@ -421,7 +423,7 @@ namespace braraVio.Zaltetia.Adapter
 
 		public void UpdateExistingRecipientByMailInMailingList(Com.Zaltetia.Xpro.Api.Session inxSession, OrgRecordInfo orgRecordInfo)
 		{
-			Logger.Debug("Try to update recipient properties {0} with EMail {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
+			Logger.Debug("Try to update recipient properties {0} with EMail {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
 			string oldRecipientsFirstname = string.Empty;
 			string oldRecipientsName = string.Empty;
 			string oldRecipientsOrgRecOid = string.Empty;
@@ -459,23 +461,23 @@ namespace braraVio.Zaltetia.Adapter
 
 				recipientRowSet.CommitRowUpdate();
 				recipientRowSet.Close();
-				Logger.Debug("Update recipient properties {0} with EMail {0} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
+				Logger.Debug("Update recipient properties {0} with EMail {1} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
 			}
 			catch (DuplicateKeyException e)
 			{
 				Logger.Error(e, "Error updating recipient {0},{1},{2}. Recipients new email adress already exists.", orgRecordInfo.Lastname, orgRecordInfo.EMail, orgRecordInfo.RecordOID);
-				System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(Application.Current.MainWindow, $"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldRecipientsFirstname}\nName: {oldRecipientsName}\nEmail: {oldRecipientsOrgRecOid}\n\nkonnte nicht mit den neuen Daten\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden.\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.", "Zaltetia Empfänger Aktualisierung - Doppelter Eintrag", MessageBoxButton.OK, MessageBoxImage.Exclamation)));
+				System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(Application.Current.MainWindow, $"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldRecipientsFirstname}\nName: {oldRecipientsName}\nOrgOid: {oldRecipientsOrgRecOid}\n\nkonnte nicht mit den neuen Daten\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden.\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.", "Zaltetia Empfänger Aktualisierung - Doppelter Eintrag", MessageBoxButton.OK, MessageBoxImage.Exclamation)));
 			}
 			catch (Exception)
 			{
-				Logger.Error("Error updating recipient properties {0} with EMail {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
+				Logger.Error("Error updating recipient properties {0} with EMail {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.EMail);
 				throw;
 			}
 		}
 
 		public void UpdateExistingRecipientByOrgOidInMailingList(Com.Zaltetia.Xpro.Api.Session inxSession, OrgRecordInfo orgRecordInfo)
 		{
-			Logger.Debug("Try to update recipient properties {0} with OrgOid {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+			Logger.Debug("Try to update recipient properties {0} with OrgOid {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
 			if (!IsSafeFilterValue(orgRecordInfo.RecordOID))
 			{
 				Logger.Error("OrgOid {0} contains invalid characters.", orgRecordInfo.RecordOID);
@@ -484,6 +486,7 @@ namespace braraVio.Zaltetia.Adapter
 			string oldRecipientsFirstname = string.Empty;
 			string oldRecipientsName = string.Empty;
 			string oldRecipientsEmail = string.Empty;
+			RecipientRowSet recipientRowSet = null;
 			try
 			{
 				RecipientContext recipientContext = inxSession.CreateRecipientContext();
@@ -492,7 +495,7 @@ namespace braraVio.Zaltetia.Adapter
 
 				String selectSql = "OrgRecordOID = " + "\"" + orgRecordInfo.RecordOID + "\"";
 
-				RecipientRowSet recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, 0);
+				recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, 0);
 				recipientRowSet.Next();
 
 				oldRecipientsFirstname = recipientRowSet.GetString(recipientMetaData.GetUserAttribute("Vorname"));
@@ -525,17 +528,18 @@ namespace braraVio.Zaltetia.Adapter
 
 				recipientRowSet.CommitRowUpdate();
 				recipientRowSet.Close();
-				Logger.Debug("Update recipient properties {0} with OrgOid {0} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+				Logger.Debug("Update recipient properties {0} with OrgOid {1} in zaltetia finished.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
 			}
 			catch (DuplicateKeyException e)
 			{
 				Logger.Error(e, "Error updating recipient {0},{1},{2}. Recipients new email adress already exists.", orgRecordInfo.Lastname, orgRecordInfo.EMail, orgRecordInfo.RecordOID);
+				recipientRowSet.Close();
 
 				System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(Application.Current.MainWindow, $"Der ZalteTia Empfänger mit der \nOrgOid: {orgRecordInfo.RecordOID}\n\nVorname: {oldRecipientsFirstname}\nName: {oldRecipientsName}\nEmail: {oldRecipientsEmail}\n\nkonnte nicht mit den neuen Daten\n\nVorname: {orgRecordInfo.Firstname}\nName: {orgRecordInfo.Lastname}\nEmail: {orgRecordInfo.EMail}\n\naktualisiert werden.\n\nDie neue Emailadresse existiert bereits in Zaltetia.\nDie Aktualisierung dieses Datensatzes wird übersprungen.", "Zaltetia Empfänger Aktualisierung - Doppelter Eintrag", MessageBoxButton.OK, MessageBoxImage.Exclamation)));
 			}
 			catch (Exception)
 			{
-				Logger.Error("Error updating recipient properties {0} with OrgOid {0} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
+				Logger.Error("Error updating recipient properties {0} with OrgOid {1} in zaltetia.", orgRecordInfo.Lastname, orgRecordInfo.RecordOID);
 				throw;
 			}
 		}

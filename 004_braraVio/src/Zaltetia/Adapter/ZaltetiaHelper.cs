@@ -131,9 +131,10 @@ namespace braraVio.Zaltetia.Adapter
             if (!string.IsNullOrEmpty(zalteTiaingListName))
             {
                 Com.Zaltetia.Xpro.Api.BOResultSet zalteTiaingSet = null;
+                Com.Zaltetia.Xpro.Api.Session inxSession = null;
                 try
                 {
-                    var inxSession = await Task.Run(() =>
+                    inxSession = await Task.Run(() =>
 
                         viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl,
                                                             viewModel.InxUserName,
@@ -172,6 +173,7 @@ namespace braraVio.Zaltetia.Adapter
                 catch (Exception ex)
                 {
                     Logger.Error(ex, "Error getting mailings by mailinglist name ({0})");
+                    viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                     throw;
                 }
                 finally
@@ -234,6 +236,8 @@ namespace braraVio.Zaltetia.Adapter
         internal async Task GetZaltetiaSendingData(MailingInfo selectedZalteTiaingName, IProgress<ReportMessageClass.ProgbarReportMessage> progbarProgress, CancellationTokenSource cancellationTokenSource)
         {
             Logger.Debug("Try to build inxSendingData for mailing '{0}'", selectedZalteTiaingName.MailingName);
+            Com.Zaltetia.Xpro.Api.Session inxSession = null;
+            Com.Zaltetia.Xpro.Api.Sending.IndividualSendingRowSet inxIndividualSendingRecipientRowSet = null;
 
             try
             {
@@ -253,7 +257,7 @@ namespace braraVio.Zaltetia.Adapter
                 // first recipient of this run gets a rendered mail again.
                 viewModel.IsOneMailAlreadyDocInNormalMode = false;
 
-                var inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl,
+                inxSession = viewModel.zaltetiaFunctions.CreateZaltetiaSession(viewModel.InxApiUrl,
                                                                                  viewModel.InxUserName,
                                                                                  viewModel.InxPassword);
 
@@ -270,7 +274,7 @@ namespace braraVio.Zaltetia.Adapter
                 // Only the last sending of the mailing is read, so results from earlier sendings
                 // of the same mailing are not processed.
                 Com.Zaltetia.Xpro.Api.Sending.Sending inxSending = inxSendingHistoryManager.FindLastSendingForMailing(selectedMailingID);
-                Com.Zaltetia.Xpro.Api.Sending.IndividualSendingRowSet inxIndividualSendingRecipientRowSet = inxSending.FindIndividualSendings();
+                inxIndividualSendingRecipientRowSet = inxSending.FindIndividualSendings();
 
                 // The row count is taken before iterating and is the maximum for both the progress
                 // bar and the summary.
@@ -286,9 +290,10 @@ namespace braraVio.Zaltetia.Adapter
                     // Their ids are not added to idList, so they are not marked later either.
                     if (VerifyRecipientId(inxSession, inxIndividualSendingRecipientRowSet.GetRecipientId()))
                     {
-                        // isReceived is reset for each recipient and only becomes false when
-                        // bounce evaluation is switched on and the row has bounced.
+                        // isReceived and the bounce category are reset for each recipient; they
+                        // only change when bounce evaluation is switched on and the row has bounced.
                         isReceived = true;
+                        bounceCategoryString = string.Empty;
                         if (viewModel.RecipientsMailingBounced)
                         {
                             if (inxIndividualSendingRecipientRowSet.HasBounced())
@@ -352,13 +357,16 @@ namespace braraVio.Zaltetia.Adapter
                     }
 
                     // Cancellation is checked only after the current recipient has been fully
-                    // written. The counter has not yet been increased for it, so the summary shows
-                    // one less than the number processed. On cancel the row set is not closed,
-                    // recipients are not marked and the session stays open.
+                    // written. The counter has not yet been increased for it, so the summary adds
+                    // it. On cancel the row set is closed, the recipients so far are marked and the
+                    // session is closed, as after the loop.
                     if (cancellationTokenSource.IsCancellationRequested)
                     {
                         Logger.Debug("Task was cancelled.");
-                        ShowSumOfWriteSendDataItemResultInfosMsgBox(progressCounter, progressMaxCount, missingInxRecipientCount, sumOfWriteSendDataItemResultInfos);
+                        inxIndividualSendingRecipientRowSet.Close();
+                        MarkRecordsInBraravio(inxSession, idList);
+                        viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
+                        ShowSumOfWriteSendDataItemResultInfosMsgBox(progressCounter + 1, progressMaxCount, missingInxRecipientCount, sumOfWriteSendDataItemResultInfos);
                         return;
                     }
                     // The counter includes skipped recipients, so the progress bar reaches the
@@ -385,6 +393,8 @@ namespace braraVio.Zaltetia.Adapter
             catch (Exception ex)
             {
                 Logger.Error(ex, "Error building inxSendingData.");
+                inxIndividualSendingRecipientRowSet?.Close();
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                 throw;
             }
         }
@@ -525,11 +535,13 @@ namespace braraVio.Zaltetia.Adapter
                 {
                     bounceCategory = (Com.Zaltetia.Xpro.Api.Bounce.BounceCategory)inxBounce.GetCategory();
                     Logger.Debug("Getting bounce category {0} for mailingId {1} and recipientId {2} successful", bounceCategory, selectedMailingID, recipientId);
+                    inxBounceResultSet.Close();
                     return bounceCategory;
                 }
             }
 
             Logger.Error("Error trying to get bounce category for mailingId {0} and recipientId {1}, recipientID was not found in the bounce result set.", selectedMailingID, recipientId);
+            inxBounceResultSet.Close();
             // When the recipient is not among the mailing's bounces, it logs an error and returns
             // the fixed category value 2 instead of throwing.
             return (Com.Zaltetia.Xpro.Api.Bounce.BounceCategory)2;
@@ -872,6 +884,7 @@ namespace braraVio.Zaltetia.Adapter
                 attributeManager.Create("Name", Com.Zaltetia.Xpro.Api.Recipient.DataType.dt_string, 50);
                 notPreExistingUserAttribute = true;
             }
+            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
 
             // The dialog cannot tell which attributes were created. One new attribute is enough to
             // report that all four were created.
@@ -955,6 +968,7 @@ namespace braraVio.Zaltetia.Adapter
                 allColumnsExist = false;
             }
 
+            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
             return allColumnsExist;
         }
     }
