@@ -50,6 +50,12 @@ namespace Tests
 			functions.AddingNewRecipientsToGlobalRecipientsList(session, new List<OrgRecordInfo> { contact });
 			Assert.True(functions.CheckEmailExistsInZaltetia(session, contact));
 			Assert.True(functions.CheckOrgOidExistsInZaltetia(session, contact));
+			RecipientContext context = session.CreateRecipientContext();
+			RecipientRowSet stored = context.FindByKey(contact.EMail);
+			stored.Next();
+			Assert.Equal(contact.Firstname, stored.GetString(context.GetMetaData().GetUserAttribute("Vorname")));
+			stored.Close();
+			context.Close();
 
 			OrgRecordInfo sameEmail = NewContact();
 			sameEmail.EMail = contact.EMail;

@@ -97,6 +97,7 @@ namespace braraVio.Zaltetia.Adapter
 				RecipientRowSet recipientRowSet = recipientContext.CreateRowSet();
 				recipientRowSet.MoveToInsertRow();
 				recipientRowSet.UpdateString(recipientMetaData.GetEmailAttribute(), rec.EMail);
+				recipientRowSet.UpdateString(recipientMetaData.GetUserAttribute("Vorname"), rec.Firstname);
 				recipientRowSet.UpdateString(recipientMetaData.GetUserAttribute("Name"), rec.Lastname);
 				recipientRowSet.UpdateString(recipientMetaData.GetUserAttribute("OrgRecordOID"), rec.RecordOID);
 
