@@ -100,18 +100,28 @@ namespace braraVio.Zaltetia.Adapter
                                                     viewModel.InxUserName,
                                                     viewModel.InxPassword)
              );
-            var inxListContextManagerResultSet = viewModel.zaltetiaFunctions.GetAllMailingListsFromZaltetia(inxSession);
+            Com.Zaltetia.Xpro.Api.BOResultSet inxListContextManagerResultSet = null;
             List<string> zaltetiaMailingLists = new List<string>();
             
-            foreach (ListContext listContext in inxListContextManagerResultSet)
+            try
             {
-                zaltetiaMailingLists.Add(listContext.GetName().ToString());
+                inxListContextManagerResultSet = viewModel.zaltetiaFunctions.GetAllMailingListsFromZaltetia(inxSession);
+                foreach (ListContext listContext in inxListContextManagerResultSet)
+                {
+                    zaltetiaMailingLists.Add(listContext.GetName().ToString());
+                }
+            }
+            finally
+            {
+                // The result set and the session are closed also when reading the lists throws;
+                // the exception then goes to the caller.
+                inxListContextManagerResultSet?.Close();
+                viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
             }
 
             // List.Remove drops only the first entry named exactly "system", and does nothing when
             // no such entry exists.
             zaltetiaMailingLists.Remove("system");
-            viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
             // Sorting runs after the removal, so the result is in default string order whether or
             // not "system" was present.
             zaltetiaMailingLists.Sort();
@@ -172,7 +182,7 @@ namespace braraVio.Zaltetia.Adapter
                 }
                 catch (Exception ex)
                 {
-                    Logger.Error(ex, "Error getting mailings by mailinglist name ({0})");
+                    Logger.Error(ex, "Error getting mailings by mailinglist name ({0})", zalteTiaingListName);
                     viewModel.zaltetiaFunctions.CloseZaltetiaSession(inxSession);
                     throw;
                 }
