@@ -95,7 +95,6 @@ namespace braraVio.Interop.Extensions
         {
             try
             {
-                var table = field.Parent.Parent;
                 var database = field.Parent.Parent.Parent.Parent;
                 Verifiers.VerifyFileExistence(fileName);
                 var document = database.Documents.CreateDocumentFromTemplate(fileName);

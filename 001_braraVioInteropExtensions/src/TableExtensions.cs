@@ -34,7 +34,7 @@ namespace braraVio.Interop.Extensions
                 return name;
             else
             {
-                var message = string.Format("Unable to determine file name. Property OrgDataLinkedDocDefaultFilePrq is not set or valid.", new object[] { });
+                var message = "Unable to determine file name. Property OrgDataLinkedDocDefaultFilePrq is not set or valid.";
                 throw new ApplicationException(message);
             }
         }
@@ -125,8 +125,6 @@ namespace braraVio.Interop.Extensions
             try
             {
                 var database = table.Parent.Parent;
-                var parser = database.Parser;
-
                 var success = table.TryGetExternalDocumentPathByRequest(out path);
                 if (!success)
                     success = table.TryGetExternalDocumentPathByConstant(out path);
@@ -158,7 +156,7 @@ namespace braraVio.Interop.Extensions
                 return path;
             else
             {
-                var message = string.Format("Unable to determine file path. Neither property OrgDataLinkedDocDefaultPathPrq, nor property OrgDataLinkedDocDefaultPath is set or valid.", new object[] { });
+                var message = "Unable to determine file path. Neither property OrgDataLinkedDocDefaultPathPrq, nor property OrgDataLinkedDocDefaultPath is set or valid.";
                 throw new ApplicationException(message);
             }
         }
