@@ -221,11 +221,11 @@ namespace braraVio.Interop.Extensions
             if (!table.Properties.IsItem("ItemExpression")) return (!string.IsNullOrEmpty(itemLabelPrq)) ? parser.CreateRequest(itemLabelPrq, OrgDbCreateRequestEnum.OrgDbCreateRequestEnum_EXPR) : table.GetFailSafeRecordLabelPrq();
             itemLabelPrq = table.Properties["ItemExpression"].Value as string;
 
-            int checkResult;
+            int index;
 
             // Only -1 counts as a valid expression; any other result falls back to the fail-safe
             // label.
-            if (parser.CheckExpression(itemLabelPrq, out checkResult) != -1)
+            if (parser.CheckExpression(itemLabelPrq, out index) != -1)
                 itemLabelPrq = string.Empty;
 
             return (!string.IsNullOrEmpty(itemLabelPrq)) ? parser.CreateRequest(itemLabelPrq, OrgDbCreateRequestEnum.OrgDbCreateRequestEnum_EXPR) : table.GetFailSafeRecordLabelPrq();
@@ -254,7 +254,7 @@ namespace braraVio.Interop.Extensions
         public static ParserRequest GetRecordTypePrq(this Table table, string defaultValue = "Datensatz")
         {
             var itemCaption = string.Empty;
-            int checkResult = 0;
+            int index = 0;
             var parser = table.Parent.Parent.Parser;
 
             // ItemNamePrq takes precedence over ItemName even when its expression is invalid, so
@@ -263,7 +263,7 @@ namespace braraVio.Interop.Extensions
             {
                 itemCaption = table.Properties["ItemNamePrq"].Value as string;
 
-                if (parser.CheckExpression(itemCaption, out checkResult) != -1)
+                if (parser.CheckExpression(itemCaption, out index) != -1)
                     itemCaption = string.Empty;
             } else if (table.Properties.IsItem("ItemName"))
                 itemCaption = "\"" + table.Properties["ItemName"].Value?.ToString() + "\"";
