@@ -1,44 +1,59 @@
+using System;
+
+#pragma warning disable 1591
+
 namespace Com.Zaltetia.Xpro.ApiImpl.Util
 {
-	
-	internal class IndexedBuffer<T> where T : class
-	{
-		
-		/// <summary>
-		/// In the empty state beginIndex is greater than endIndex, so getObject always throws and
-		/// single-slot setBuffer does nothing.
-		/// </summary>
-		protected int beginIndex = System.Int32.MaxValue;
-		protected int endIndex = - 1;
-		
-		protected T[] fetchObjects;
-		
-		public  T getObject(int index)
-		{
-			if (index < beginIndex || index > endIndex)
-				throw new System.IndexOutOfRangeException();
-			return fetchObjects[index - beginIndex];
-		}
-		public  void  setBuffer(int beginIndex, T[] fetchObjects)
-		{
-			this.beginIndex = beginIndex;
-			this.fetchObjects = fetchObjects;
-			// Example: beginIndex 10 with 5 objects gives endIndex 14.
-			this.endIndex = beginIndex + fetchObjects.Length - 1;
-		}
-		
-		public  void  setBuffer(int index, T fetchObject)
-		{
-			if (index < beginIndex || index > endIndex)
-				return ;
-			fetchObjects[index - beginIndex] = fetchObject;
-		}
-		
-		public  void  clear()
-		{
-			beginIndex = System.Int32.MaxValue;
-			fetchObjects = null;
-			endIndex = - 1;
-		}
-	}
+    
+    /// <summary>
+    /// Holds one window of a larger result list, addressed by absolute index; only the range
+    /// beginIndex..endIndex is held at a time.
+    /// </summary>
+    internal class  IndexedBuffer
+    {
+        /// <summary>
+        /// Start above end when empty, so every index fails the range check until setBuffer is
+        /// called.
+        /// </summary>
+        protected int beginIndex = System.Int32.MaxValue;
+
+        protected int endIndex = -1;
+        
+        protected  object[] fetchObjects;
+        
+        public  object getObject(int index)
+        {
+            if ((index < beginIndex) || (index > endIndex))
+            {
+                throw new IndexOutOfRangeException();
+            }
+            return (fetchObjects[index - beginIndex]);
+        }
+        
+        public  void  setBuffer(int beginIndex, object[] fetchObjects)
+        {
+            this.beginIndex = beginIndex;
+            this.fetchObjects = fetchObjects;
+            // Last held index; a window of 10 items starting at 20 gives endIndex 29, and an empty
+            // array gives beginIndex - 1, so nothing is in range.
+            this.endIndex = beginIndex + fetchObjects.Length - 1;
+        }
+        
+        /// <summary>
+        /// Indices outside the current window are ignored rather than raising, unlike getObject.
+        /// </summary>
+        public  void  setBuffer(int index, object fetchObject)
+        {
+            if ((index < beginIndex) || (index > endIndex))
+                return;
+            fetchObjects[index - beginIndex] = fetchObject;
+        }
+        
+        public  void  clear()
+        {
+            beginIndex = System.Int32.MaxValue;
+            this.fetchObjects = null;
+            this.endIndex = - 1;
+        }
+    }
 }
