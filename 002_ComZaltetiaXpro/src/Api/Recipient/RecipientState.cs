@@ -15,7 +15,7 @@ namespace Com.Zaltetia.Xpro.Api.Recipient
         /// </summary>
         [ComVisible(true)]
         [RecipientStateAttr(0)]
-        @UNKNOWN,
+        UNKNOWN,
         /**
        * Indicates that the recipient exists and can be
        * modified. since 4.0 this state is also set for
@@ -33,6 +33,6 @@ namespace Com.Zaltetia.Xpro.Api.Recipient
         */
         [ComVisible(true)]
         [RecipientStateAttr(2)]
-        @DELETED
+        DELETED
     }
 }

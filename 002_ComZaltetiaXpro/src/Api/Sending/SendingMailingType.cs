@@ -15,31 +15,31 @@ namespace Com.Zaltetia.Xpro.Api.Sending
         */
         [ComVisible(true)]
         [SendingMailingTypeAttr(1)]
-        @MASS_MAILING,
+        MASS_MAILING,
         /**
         * Indicates that the sending was a single mailing.
         */
         [ComVisible(true)]
         [SendingMailingTypeAttr(2)]
-        @SINGLE_MAILING,
+        SINGLE_MAILING,
         /**
         * Indicates that the sending was a time trigger mailing.
         */
         [ComVisible(true)]
         [SendingMailingTypeAttr(3)]
-        @TIME_TRIGGER_MAILING,
+        TIME_TRIGGER_MAILING,
         /**
         * Indicates that the sending was a sequence mailing.
         */
         [ComVisible(true)]
         [SendingMailingTypeAttr(4)]
-        @SEQUENCE_MAILING,
+        SEQUENCE_MAILING,
         /**
         * Indicates that the sending was a split test mailing.
         */
         [ComVisible(true)]
         [SendingMailingTypeAttr(5)]
-        @SPLIT_TEST_MAILING,
+        SPLIT_TEST_MAILING,
         /**
         * Used internally only.
         */

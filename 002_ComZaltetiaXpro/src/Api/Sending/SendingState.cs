@@ -15,31 +15,31 @@ namespace Com.Zaltetia.Xpro.Api.Sending
         */
         [ComVisible(true)]
         [SendingStateAttr(1)]
-        @NOT_STARTED,
+        NOT_STARTED,
         /**
         * Mass mailing state indicating that the mailing process is running.
         */
         [ComVisible(true)]
         [SendingStateAttr(2)]
-        @SENDING,
+        SENDING,
         /**
         * Mass mailing state indicating that the mailing process was interrupted by the user.
         */
         [ComVisible(true)]
         [SendingStateAttr(3)]
-        @USER_INTERRUPTED,
+        USER_INTERRUPTED,
         /**
         * Mass mailing state indicating that the mailing process crashed while sending.
         */
         [ComVisible(true)]
         [SendingStateAttr(4)]
-        @CRASHED,
+        CRASHED,
         /**
         * Mass mailing state indicating that the mailing process has finished and that the mailing was sent to recipients.
         */
         [ComVisible(true)]
         [SendingStateAttr(5)]
-        @FINISHED,
+        FINISHED,
         /**
         * Mass mailing state indicating that the mailing has been prepared for send.. This also means that it is triggered
         * for retry.
@@ -47,7 +47,7 @@ namespace Com.Zaltetia.Xpro.Api.Sending
         */
         [ComVisible(true)]
         [SendingStateAttr(6)]
-        @PREPARED,
+        PREPARED,
         /**
         * Used internally only.
         */
