@@ -25,8 +25,8 @@ namespace Com.Zaltetia.Xpro.Api {
 				serviceClass = typeof(AxisPluginStatusService);
 			}
 			// Both classes need a public constructor taking one String.
-			ConstructorInfo service = serviceClass.GetConstructor(new Type[] {typeof(String)});
-			return (PluginStatusService) service.Invoke(new Object[] {applicationUrl});
+			ConstructorInfo constructor = serviceClass.GetConstructor(new Type[] {typeof(String)});
+			return (PluginStatusService) constructor.Invoke(new Object[] {applicationUrl});
   	}
   
   	/// <summary>

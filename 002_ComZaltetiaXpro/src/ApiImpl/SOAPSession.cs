@@ -74,11 +74,11 @@ internal class SOAPSession:AbstractSession
             // milliseconds, so 60 becomes 60000. The cast assumes the property arrived as a boxed
             // int; any other type throws InvalidCastException, which the SoapException handler
             // below does not catch.
-            int seconds = (int)propertyMap["api.session.heartbeat"]*1000;//in ms !!!
+            int milliseconds = (int)propertyMap["api.session.heartbeat"]*1000;//in ms !!!
             TimerCallback callback = new TimerCallback(heartbeat);
             // The first tick comes one full interval after login, and the timer then repeats at
             // that same interval. The callback runs on a thread-pool thread.
-            heartbeatTimer = new Timer(callback,null,seconds,seconds) ;
+            heartbeatTimer = new Timer(callback,null,milliseconds,milliseconds) ;
         }
         catch(System.Web.Services.Protocols.SoapException soapexc) {
             // SOAP faults during login go to notify rather than being thrown, so the constructor
@@ -130,9 +130,9 @@ internal class SOAPSession:AbstractSession
 		    for(int i = 0;i < ld.propKeys.Length;i++)
                 propertyMap.Add(ld.propKeys[i], ld.propValues[i].value);
             maxReleasedRefs = (int)propertyMap["api.session.maxReleasedRefs"];
-            int seconds = (int)propertyMap["api.session.heartbeat"]*1000;//in ms !!!
+            int milliseconds = (int)propertyMap["api.session.heartbeat"]*1000;//in ms !!!
             TimerCallback callback = new TimerCallback(heartbeat);
-            heartbeatTimer = new Timer(callback,null,seconds,seconds) ;
+            heartbeatTimer = new Timer(callback,null,milliseconds,milliseconds) ;
         }
         catch(System.Web.Services.Protocols.SoapException soapexc) {
             notify(soapexc);
@@ -174,9 +174,9 @@ internal class SOAPSession:AbstractSession
 		    for(int i = 0;i < ld.propKeys.Length;i++)
                 propertyMap.Add(ld.propKeys[i], ld.propValues[i].value);
             maxReleasedRefs = (int)propertyMap["api.session.maxReleasedRefs"];
-            int seconds = (int)propertyMap["api.session.heartbeat"]*1000;//in ms !!!
+            int milliseconds = (int)propertyMap["api.session.heartbeat"]*1000;//in ms !!!
             TimerCallback callback = new TimerCallback(heartbeat);
-            heartbeatTimer = new Timer(callback,null,seconds,seconds);
+            heartbeatTimer = new Timer(callback,null,milliseconds,milliseconds);
         }
         catch(System.Web.Services.Protocols.SoapException soapexc) {
             notify(soapexc);

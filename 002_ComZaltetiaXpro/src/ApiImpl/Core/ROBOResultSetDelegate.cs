@@ -1,8 +1,8 @@
 namespace Com.Zaltetia.Xpro.ApiImpl.Core
 {
-	using BusinessObject = Com.Zaltetia.Xpro.Api.ReadOnlyBusinessObject;
+	using Com.Zaltetia.Xpro.Api;
 	
-	internal interface ROBOResultSetDelegate<T> where T : class, BusinessObject
+	internal interface ROBOResultSetDelegate<T> where T : class, ReadOnlyBusinessObject
 	{
 		/// <summary>
 		/// Read-only: fetch only, no removal.

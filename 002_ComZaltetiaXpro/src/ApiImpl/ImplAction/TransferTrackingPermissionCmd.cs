@@ -10,12 +10,12 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplAction {
     /// Copies tracking permission to a target list, either from the event source or from another
     /// list, chosen by the USE_EVENT_SOURCE flag.
     /// </summary>
-    internal class TransferTackingPermissionCmd : CommandImpl, TransferTrackingPermissionCommand {
-        public TransferTackingPermissionCmd(CommandData data) 
+    internal class TransferTrackingPermissionCmd : CommandImpl, TransferTrackingPermissionCommand {
+        public TransferTrackingPermissionCmd(CommandData data) 
                 : base(data) {
         }
 
-        public TransferTackingPermissionCmd(int targetListId) 
+        public TransferTrackingPermissionCmd(int targetListId) 
                 : base(new CommandData()) {
             data.type = CommandType.TRANSFER_TRACKING_PERMISSION;
             // All three keys are always sent so both constructors share one layout; values pair
@@ -25,7 +25,7 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplAction {
             data.values = TConvert.convert(new String[] {""+targetListId, "1", null});
         }
 
-        public TransferTackingPermissionCmd(int targetListId, int sourceListId) 
+        public TransferTrackingPermissionCmd(int targetListId, int sourceListId) 
                 : base(new CommandData()) {
             data.type = CommandType.TRANSFER_TRACKING_PERMISSION;
             data.keys = TConvert.convert(new int[] {CommandKey.TARGET_LIST_CONTEXT_ID, CommandKey.USE_EVENT_SOURCE, CommandKey.SOURCE_LIST_CONTEXT_ID});

@@ -78,27 +78,27 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplSending
         /// Default for every typed getter: a type mismatch raises APIException. Only the matching
         /// subclass overrides its one method.
         /// </summary>
-        public virtual TDatetime getDatetime(SendingRecipientData currentClick)
+        public virtual TDatetime getDatetime(SendingRecipientData data)
         {
             throw new APIException("attribute type mismatch");
         }
 
-        public virtual TTime getTime(SendingRecipientData currentClick)
+        public virtual TTime getTime(SendingRecipientData data)
         {
             throw new APIException("attribute type mismatch");
         }
 
-        public virtual String getString(SendingRecipientData currentClick)
+        public virtual String getString(SendingRecipientData data)
         {
             throw new APIException("attribute type mismatch");
         }
 
-        public virtual TDouble getDouble(SendingRecipientData currentClick)
+        public virtual TDouble getDouble(SendingRecipientData data)
         {
             throw new APIException("attribute type mismatch");
         }
 
-        public virtual TDate getDate(SendingRecipientData currentClick)
+        public virtual TDate getDate(SendingRecipientData data)
         {
             throw new APIException("attribute type mismatch");
         }

@@ -16,7 +16,7 @@ namespace Com.Zaltetia.Xpro.ApiImpl.ImplSending {
 		/// is kept so later fetches stay scoped to that delivery.
 		/// </summary>
 		internal SendingRecipientRowSetImpl(SessionContext sc, RecipientContextImpl recipientManager, SendingRecipientRowSetData result, Attr[] attrs) : base(sc, result.remoteRefId, result.rowCount, result.data, "sending recipient data", recipientManager, attrs, result.typedIndices, SendingRecipientAttributeGetter.GetFactory()) {
-			this.service = (SendingServiceSoap)(object) sc.getService("SendingService");
+			this.service = (SendingServiceSoap)sc.getService("SendingService");
 			this.sendingId = result.sendingId;
 		}
 

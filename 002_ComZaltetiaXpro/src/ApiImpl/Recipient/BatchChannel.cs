@@ -17,7 +17,7 @@ namespace Com.Zaltetia.Xpro.ApiImpl.Recipient
         REMOVE = 10
     }
 
-    internal enum UpdateExcetionType
+    internal enum UpdateExceptionType
     {
         RECIPIENT_NOT_FOUND = 101,
         ILLEGAL_VALUE = 102,

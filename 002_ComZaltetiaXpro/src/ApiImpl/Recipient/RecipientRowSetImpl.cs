@@ -138,7 +138,7 @@ namespace Com.Zaltetia.Xpro.ApiImpl.Recipient
 			changedAttrs.Clear();
 			if (holder.updExcDesc != null)
 			{
-				if (holder.updExcDesc.type == (int)UpdateExcetionType.DUPLICATE_KEY)
+				if (holder.updExcDesc.type == (int)UpdateExceptionType.DUPLICATE_KEY)
 					throw new DuplicateKeyException(holder.updExcDesc.source, holder.updExcDesc.msg);
 				throw new APIException(holder.updExcDesc.msg);
 			}
