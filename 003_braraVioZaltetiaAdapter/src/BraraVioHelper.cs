@@ -71,7 +71,6 @@ namespace braraVio.Zaltetia.Adapter
                    selectedTable.Fields.IsItem("Name") &&
                    selectedTable.Fields.IsItem("Email"))
                 {
-                    string RecordOIDsFromMarkedRecords = string.Empty;
                     // Holds the OIDs carrying the normal user mark. Its length is the maximum for
                     // the progress bar and the "von" figure in the summary.
                     Array markedRecordsOIDs = selectedTable.get_MarkedRecords(OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL);
@@ -285,9 +284,6 @@ namespace braraVio.Zaltetia.Adapter
 
             Logger.Debug("Try to update braraVio tables with inx sending dataitem in {0} mode.", viewModel.SelectedMailArchiveMode);
 
-            //Get name of the mailing
-            string mailingName = viewModel.SelectedZalteTiaingName.MailingName;
-            string mailingListName = viewModel.SelectedZalteTiaingListName;
             string mailItemTempPath = string.Empty;
 
             //Variables to store the count of affected records
@@ -344,7 +340,7 @@ namespace braraVio.Zaltetia.Adapter
 
                     Logger.Debug("Success, ZalteTia folder RecOid is {0}.", orgRecordOidZalteTiaFolder);
 
-                    //Check if mailListID named folder exists if not create it
+                    //Check if the mailing list named folder exists if not create it
                     Logger.Debug("Check if the mailing list named document folder ({0}) already exists.", inxSendingDataItem.MailingListName);
 
                     // Folders are matched by name and parent RecOid, so the same list name under
@@ -365,12 +361,12 @@ namespace braraVio.Zaltetia.Adapter
                         Logger.Debug("Mailing list named document folder ({0}) exists.", inxSendingDataItem.MailingListName);
                     }
 
-                    //Get menuidListID for search in next step
+                    //Get the ID of the mailing list named folder for search in next step
                     Logger.Debug("Try to get the ID of the mailing list named document folder ({0}).", inxSendingDataItem.MailingListName);
 
                     sqlOrdner = $"select O.ID from Ordner as O where O.Folder = '{EscapeSql(inxSendingDataItem.MailingListName)}' and O.Folderpath = '{orgRecordOidZalteTiaFolder}'";
                     rsOrdner = viewModel.OrgApplication.Database.Connection.Execute(sqlOrdner, out affectedRecords);
-                    object idListFolder = (object)rsOrdner.Fields[0].Value;
+                    object idListFolder = rsOrdner.Fields[0].Value;
 
                     Logger.Debug("Folder ID of the mailing list named document folder ({0}) is : {1}.", inxSendingDataItem.MailingListName, idListFolder);
 
@@ -389,7 +385,7 @@ namespace braraVio.Zaltetia.Adapter
                         Logger.Debug("Mailing named document ({0}) does not exist, create it.", inxSendingDataItem.MailingListName);
 
                         //The first mail that we an find in mailing list ts used to create Dokumente doc acc. to mode                    
-                        if (inxSendingDataItem.EmlMailItem != null && inxSendingDataItem.EmlMailItem != null)
+                        if (inxSendingDataItem.EmlMailItem != null)
                         {
                             // The non-greedy pattern removes each tag separately, so "<b>Hi</b>
                             // there" becomes "Hi there". Since "." does not match a newline, a tag
@@ -411,7 +407,7 @@ namespace braraVio.Zaltetia.Adapter
                                     smtpClient.PickupDirectoryLocation = mmPath;
                                     smtpClient.Send(inxSendingDataItem.EmlMailItem);
 
-                                    DirectoryInfo directory = new DirectoryInfo(@mmPath);
+                                    DirectoryInfo directory = new DirectoryInfo(mmPath);
                                     // The pickup directory gets a file name chosen by SmtpClient,
                                     // so the newest *.eml in the temp folder is taken as the one
                                     // just written. This assumes no other .eml file lands there
@@ -430,7 +426,7 @@ namespace braraVio.Zaltetia.Adapter
                         } //End EML
                         else //Else not .eml but .msg datatype
                         {
-                            if (inxSendingDataItem.MsgMailItem != null && inxSendingDataItem.MsgMailItem != null)
+                            if (inxSendingDataItem.MsgMailItem != null)
                             {
                                 viewModel.MailItemPlainBodyText = Regex.Replace(inxSendingDataItem.MsgMailItem.Body, "<.*?>", String.Empty);
 
@@ -611,9 +607,6 @@ namespace braraVio.Zaltetia.Adapter
 
             Logger.Debug("Try to update braraVio tables with inx sending dataitem in {0} mode.", viewModel.SelectedMailArchiveMode);
 
-            //Get name of the mailing
-            string mailingName = viewModel.SelectedZalteTiaingName.MailingName;
-            string mailingListName = viewModel.SelectedZalteTiaingListName;
             string mailItemTempPath = string.Empty;
 
             //Variables to store the count of affected records
@@ -669,7 +662,7 @@ namespace braraVio.Zaltetia.Adapter
                     // file work.
                     if ((int)rsAktivitaeten.Fields[0].Value == 0)
                     {
-                        if (inxSendingDataItem.EmlMailItem != null && inxSendingDataItem.EmlMailItem != null)
+                        if (inxSendingDataItem.EmlMailItem != null)
                         {
                             try
                             {
@@ -695,7 +688,7 @@ namespace braraVio.Zaltetia.Adapter
                         } //End EML 
                         else //Else not .eml but .msg datatype
                         {
-                            if (inxSendingDataItem.MsgMailItem != null && inxSendingDataItem.MsgMailItem != null)
+                            if (inxSendingDataItem.MsgMailItem != null)
                             {
                                 //Do a local temp file save of the mail item msg                                 
                                 mailItemTempPath = $"{Path.GetTempPath()}{Guid.NewGuid().ToString()}.msg";
@@ -795,7 +788,7 @@ namespace braraVio.Zaltetia.Adapter
         }
 
         /// <summary>
-        /// Generate the braraVio mockup test data for the input OrgTestDataCnt
+        /// Generate the braraVio mockup test data for the input GenerateOrgExampleDataCounter
         /// </summary>
         internal async Task GenerateOrgExampleData(IProgress<ProgbarReportMessage> progbarProgress,
                                                    CancellationTokenSource cancellationTokenSource)
