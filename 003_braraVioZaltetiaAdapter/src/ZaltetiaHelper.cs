@@ -86,7 +86,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 inxListContextManagerResultSet = viewModel.zaltetiaFunctions.GetAllMailingListsFromZaltetia(inxSession);
-                foreach (Com.Zaltetia.Xpro.Api.List.ListContext listContext in ((Com.Zaltetia.Xpro.Api.BOResultSet)inxListContextManagerResultSet)) //Liste Durchlaufen
+                foreach (Com.Zaltetia.Xpro.Api.List.ListContext listContext in inxListContextManagerResultSet) //Liste Durchlaufen
                 {
                     zaltetiaMailingLists.Add(listContext.GetName().ToString());
                 }
@@ -133,14 +133,14 @@ namespace braraVio.Zaltetia.Adapter
                     Com.Zaltetia.Xpro.Api.List.ListContextManager inxListContextManager = inxSession.GetListContextManager();
                     Com.Zaltetia.Xpro.Api.List.ListContext inxListContext = inxListContextManager.FindByName(zalteTiaingListName);
                     Com.Zaltetia.Xpro.Api.Mailing.MailingManager zalteTiaingManager = inxSession.GetMailingManager();
-                    // At most 64 mailings are returned for the list.
-                    zalteTiaingSet = zalteTiaingManager.Select(inxListContext, 64); //64 => Limit
+                    // Only the sent mailings of the list are returned.
+                    zalteTiaingSet = zalteTiaingManager.Select(inxListContext, (int)Com.Zaltetia.Xpro.Api.Mailing.MailingState.SENT);
 
                     //Mailingliste leeren
                     viewModel.ZalteTiaingsNames.Clear();
 
                     List<MailingInfo> zalteTiaingNames = new List<MailingInfo>();
-                    foreach (Com.Zaltetia.Xpro.Api.Mailing.Mailing mailing in ((Com.Zaltetia.Xpro.Api.BOResultSet)zalteTiaingSet))
+                    foreach (Com.Zaltetia.Xpro.Api.Mailing.Mailing mailing in zalteTiaingSet)
                     {
                         zalteTiaingNames.Add(new MailingInfo(mailing.GetName().ToString(), mailing.GetSentDatetime().value.ToString(), mailing.GetId()));
                     }
@@ -257,7 +257,7 @@ namespace braraVio.Zaltetia.Adapter
                 // FirstOrDefault gives null when no mailing has this name, and GetId then throws
                 // into the outer catch. When several mailings share the name, only the first is
                 // used.
-                int selectedMailingID = (int)selectedMailing.GetId();
+                int selectedMailingID = selectedMailing.GetId();
 
                 //Sending History manager
                 Com.Zaltetia.Xpro.Api.Sending.SendingHistoryManager inxSendingHistoryManager = inxSession.GetSendingHistoryManager();
@@ -526,7 +526,7 @@ namespace braraVio.Zaltetia.Adapter
 
                     //braraVio - Start markieren in der View Adressen mit den vollständigen Daten der Adressen
                     Array markedRecords = stringKeyRecords;
-                    adressTable.set_MarkedRecords(default(OrgDbUserMarksEnum), ref markedRecords);
+                    adressTable.set_MarkedRecords(OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL, ref markedRecords);
 
                     Logger.Debug("Marked {0} records in braravio table 'Adressen' successful.", recipientIdList.Count);
                 }
@@ -633,7 +633,6 @@ namespace braraVio.Zaltetia.Adapter
 
                 //Inhalt rendern
                 Com.Zaltetia.Xpro.Api.Rendering.Content content = renderer.Build(recipientId);
-                string htmltext = content.GetHtmlText();
 
                 //Outlook Mail Item
                 Microsoft.Office.Interop.Outlook.MailItem mailItem = (Microsoft.Office.Interop.Outlook.MailItem)viewModel.OutlookApp.CreateItem(OlItemType.olMailItem);
@@ -697,7 +696,6 @@ namespace braraVio.Zaltetia.Adapter
 
                 //Inhalt rendern
                 Com.Zaltetia.Xpro.Api.Rendering.Content content = renderer.Build(recipientId);
-                string htmltext = content.GetHtmlText();
 
                 //eml Mail Item
                 System.Net.Mail.MailMessage mailItem = new System.Net.Mail.MailMessage();
