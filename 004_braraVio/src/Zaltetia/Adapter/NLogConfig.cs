@@ -27,7 +27,7 @@ namespace braraVio.Zaltetia.Adapter
 
             // Archives at 10,000,000 bytes and keeps at most 50, so about 500 MB plus the live
             // file.
-            var logfile = new FileTarget("target1")
+            var fileTarget = new FileTarget("target1")
             {
                 FileName = logFile,
                 ArchiveFileName = logArchive,
@@ -38,17 +38,17 @@ namespace braraVio.Zaltetia.Adapter
                 MaxArchiveFiles = 50
             };
 
-            CsvLayout cvsLogLayout = new CsvLayout();
-            cvsLogLayout.Columns.Add(new CsvColumn() { Name = "time", Layout = "${longdate}" }); //layout without  CONSOLE_COLOR
-            cvsLogLayout.Columns.Add(new CsvColumn() { Name = "level", Layout = "${level}" });
-            cvsLogLayout.Columns.Add(new CsvColumn() { Name = "callsite", Layout = "${callsite}" });
-            cvsLogLayout.Columns.Add(new CsvColumn() { Name = "threadid", Layout = "${threadid}" });
-            cvsLogLayout.Columns.Add(new CsvColumn() { Name = "message", Layout = "${message}" });
-            cvsLogLayout.Columns.Add(new CsvColumn() { Name = "exception", Layout = "${exception}" });
-            logfile.Layout = cvsLogLayout;
-            config.AddTarget(logfile);
+            CsvLayout csvLogLayout = new CsvLayout();
+            csvLogLayout.Columns.Add(new CsvColumn() { Name = "time", Layout = "${longdate}" }); //layout without  CONSOLE_COLOR
+            csvLogLayout.Columns.Add(new CsvColumn() { Name = "level", Layout = "${level}" });
+            csvLogLayout.Columns.Add(new CsvColumn() { Name = "callsite", Layout = "${callsite}" });
+            csvLogLayout.Columns.Add(new CsvColumn() { Name = "threadid", Layout = "${threadid}" });
+            csvLogLayout.Columns.Add(new CsvColumn() { Name = "message", Layout = "${message}" });
+            csvLogLayout.Columns.Add(new CsvColumn() { Name = "exception", Layout = "${exception}" });
+            fileTarget.Layout = csvLogLayout;
+            config.AddTarget(fileTarget);
             // Every logger name and every level goes to this one CSV file.
-            config.AddRuleForAllLevels(logfile, "*");
+            config.AddRuleForAllLevels(fileTarget, "*");
 
             // Assigning replaces any configuration loaded before.
             LogManager.Configuration = config;
