@@ -156,7 +156,7 @@ namespace braraVio.Zaltetia.Adapter
 			// All rows subscribed to the list are selected, sorted by the subscription attribute.
 			// A recipient is removable when its OrgRecordOID matches no RecordOID in the current
 			// selection. A recipient with an empty OID is never matched.
-			RecipientRowSet recipientRowSet = recipientContext.Select(listContext, subscriptionAttribute, 0);
+			RecipientRowSet recipientRowSet = recipientContext.Select(listContext, subscriptionAttribute, Order.NONE);
 			recordCount = recipientRowSet.GetRowCount();
 			// GetRowCount guards the loop, so an empty list skips iteration.
 			if (recordCount > 0)
@@ -190,7 +190,7 @@ namespace braraVio.Zaltetia.Adapter
 			Com.Zaltetia.Xpro.Api.Recipient.Attr subscriptionAttribute = recipientMetaData.GetSubscriptionAttribute(listContext);
 			Com.Zaltetia.Xpro.Api.Recipient.Attr orgRecordOidAttribute = recipientMetaData.GetUserAttribute("OrgRecordOID");
 
-			RecipientRowSet recipientRowSet = recipientContext.Select(listContext, subscriptionAttribute, 0);
+			RecipientRowSet recipientRowSet = recipientContext.Select(listContext, subscriptionAttribute, Order.NONE);
 			recordCount = recipientRowSet.GetRowCount();
 
 			while (recipientRowSet.Next())
@@ -359,7 +359,7 @@ namespace braraVio.Zaltetia.Adapter
 				// out of.
 				String selectSql = "OrgRecordOID = " + "\"" + orgRecordInfo.RecordOID + "\"";
 
-				recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, 0);
+				recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, Order.NONE);
 				// The result of Next() is ignored. With no matching row, GetString throws, and the
 				// catch below turns that into "does not exist". A miss is therefore expected here
 				// and is not an error path.
@@ -496,7 +496,7 @@ namespace braraVio.Zaltetia.Adapter
 
 				String selectSql = "OrgRecordOID = " + "\"" + orgRecordInfo.RecordOID + "\"";
 
-				recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, 0);
+				recipientRowSet = recipientContext.Select(selectSql, orgRecordOidAttribute, Order.NONE);
 				recipientRowSet.Next();
 
 				oldRecipientsFirstname = recipientRowSet.GetString(recipientMetaData.GetUserAttribute("Vorname"));

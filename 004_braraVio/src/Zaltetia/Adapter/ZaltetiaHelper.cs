@@ -153,7 +153,7 @@ namespace braraVio.Zaltetia.Adapter
                     Com.Zaltetia.Xpro.Api.List.ListContextManager inxListContextManager = inxSession.GetListContextManager();
                     Com.Zaltetia.Xpro.Api.List.ListContext inxListContext = inxListContextManager.FindByName(zalteTiaingListName);
                     Com.Zaltetia.Xpro.Api.Mailing.MailingManager zalteTiaingManager = inxSession.GetMailingManager();
-                    zalteTiaingSet = zalteTiaingManager.Select(inxListContext, 64);
+                    zalteTiaingSet = zalteTiaingManager.Select(inxListContext, (int)Com.Zaltetia.Xpro.Api.Mailing.MailingState.SENT);
                     // This clears the bound collection before the loop. If the query then fails,
                     // the view is left empty and the exception is rethrown.
                     viewModel.ZalteTiaingsNames.Clear();                    
@@ -415,16 +415,16 @@ namespace braraVio.Zaltetia.Adapter
         /// </summary>
         internal void ShowSumOfWriteSendDataItemResultInfosMsgBox(int progressCounter, int progressMaxCount, int missingInxRecipientCount, WrittenSendDataItemResultInfo sumOfWriteSendDataItemResultInfos)
         {
-            string isMarkBraravioRecipientsEnabled = string.Empty;
+            string optionToMarkTextInMsgBox = string.Empty;
             // " nicht" is inserted into the last sentence when marking is switched off, turning it
             // into a negative statement.
             if (viewModel.IsMarkBraravioRecipientsEnabled == false)
             {
-                isMarkBraravioRecipientsEnabled = " nicht";
+                optionToMarkTextInMsgBox = " nicht";
             }
             Application.Current.Dispatcher.Invoke(
                 () => MessageBox.Show(Application.Current.MainWindow,
-                                        string.Format("{0} von {1} Empfänger-Versanddatensätzen aus\ndem Mailing: \"{2}\" \nder Mailing-Liste: \"{3}\" verarbeitet.\n\n{4,-4}{5,-50}\n{6,-4}{7,-50}\n\n{8,-4}{9,-50}\n{10,-4}{11,-50}\n\n{12,-4}{13,-50}\n{14,-4}{15,-50}\n\nDie vorhandenen Empfänger wurden" + isMarkBraravioRecipientsEnabled + " in braraVio markiert.",
+                                        string.Format("{0} von {1} Empfänger-Versanddatensätzen aus\ndem Mailing: \"{2}\" \nder Mailing-Liste: \"{3}\" verarbeitet.\n\n{4,-4}{5,-50}\n{6,-4}{7,-50}\n\n{8,-4}{9,-50}\n{10,-4}{11,-50}\n\n{12,-4}{13,-50}\n{14,-4}{15,-50}\n\nDie vorhandenen Empfänger wurden" + optionToMarkTextInMsgBox + " in braraVio markiert.",
                              progressCounter,
                              progressMaxCount,
                              viewModel.SelectedZalteTiaingName.MailingName,
@@ -497,18 +497,18 @@ namespace braraVio.Zaltetia.Adapter
                     }
                     inxRecipientRowSet.Close();
                     string[] orgRecordOidArray = orgRecordOidList.ToArray();
-                    Table table = viewModel.OrgApplication.Database.Tables["Adressen"];
-                    Array orgRecordOidArray2 = orgRecordOidArray;
+                    Table tableAdressen = viewModel.OrgApplication.Database.Tables["Adressen"];
+                    Array markedRecordsAdressen = orgRecordOidArray;
                     // The same OID array is applied to both tables, because an OID may belong to
                     // either an address or a contact person.
-                    table.set_MarkedRecords(0, ref orgRecordOidArray2);
+                    tableAdressen.set_MarkedRecords(OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL, ref markedRecordsAdressen);
 
-                    Table table2 = viewModel.OrgApplication.Database.Tables["Ansprechpartner"];
-                    Array orgRecordOidArray3 = orgRecordOidArray;
-                    table2.set_MarkedRecords(0, ref orgRecordOidArray3);
+                    Table tableAnsprechpartner = viewModel.OrgApplication.Database.Tables["Ansprechpartner"];
+                    Array markedRecordsAnsprechpartner = orgRecordOidArray;
+                    tableAnsprechpartner.set_MarkedRecords(OrgDbUserMarksEnum.ORGDB_USERMARKS_NORMAL, ref markedRecordsAnsprechpartner);
                     viewModel.OrgApplication.Refresh();
-                    int markedRecCounterAdressen = table.MarkedRecCount;
-                    int markedRecCounterAnsprechpartner = table2.MarkedRecCount;
+                    int markedRecCounterAdressen = tableAdressen.MarkedRecCount;
+                    int markedRecCounterAnsprechpartner = tableAnsprechpartner.MarkedRecCount;
                     // This is the sum of both tables' mark counts. For example, 7 addresses and 3
                     // contacts give 10, reported against recipientIdList.Count.
                     int markedRecTblsAdrPlusAnsprCounter = markedRecCounterAdressen + markedRecCounterAnsprechpartner;
@@ -543,7 +543,7 @@ namespace braraVio.Zaltetia.Adapter
             {
                 if (recipientId == inxBounce.GetRecipientId())
                 {
-                    bounceCategory = (Com.Zaltetia.Xpro.Api.Bounce.BounceCategory)inxBounce.GetCategory();
+                    bounceCategory = inxBounce.GetCategory();
                     Logger.Debug("Getting bounce category {0} for mailingId {1} and recipientId {2} successful", bounceCategory, selectedMailingID, recipientId);
                     inxBounceResultSet.Close();
                     return bounceCategory;
@@ -553,8 +553,8 @@ namespace braraVio.Zaltetia.Adapter
             Logger.Error("Error trying to get bounce category for mailingId {0} and recipientId {1}, recipientID was not found in the bounce result set.", selectedMailingID, recipientId);
             inxBounceResultSet.Close();
             // When the recipient is not among the mailing's bounces, it logs an error and returns
-            // the fixed category value 2 instead of throwing.
-            return (Com.Zaltetia.Xpro.Api.Bounce.BounceCategory)2;
+            // UNKNOWNBOUNCE instead of throwing.
+            return Com.Zaltetia.Xpro.Api.Bounce.BounceCategory.UNKNOWNBOUNCE;
         }
 
         /// <summary>
@@ -857,7 +857,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Check for user attribute Anrede... ");
-                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrOrgRecordOid = inxRecipientContext.GetMetaData().GetUserAttribute("Anrede");
+                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrSalutation = inxRecipientContext.GetMetaData().GetUserAttribute("Anrede");
                 Logger.Debug("Anrede already Exists.");
             }
             catch (Com.Zaltetia.Xpro.Api.Recipient.AttributeNotFoundException ex)
@@ -871,7 +871,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Check for user attribute Vorname... ");
-                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrOrgRecordName = inxRecipientContext.GetMetaData().GetUserAttribute("Vorname");
+                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrFirstName = inxRecipientContext.GetMetaData().GetUserAttribute("Vorname");
                 Logger.Debug("Vorname already Exists.");
             }
             catch (Com.Zaltetia.Xpro.Api.Recipient.AttributeNotFoundException ex)
@@ -885,7 +885,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Check for user attribute Name... ");
-                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrOrgRecordName = inxRecipientContext.GetMetaData().GetUserAttribute("Name");
+                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrLastName = inxRecipientContext.GetMetaData().GetUserAttribute("Name");
                 Logger.Debug("Name already Exists.");
             }
             catch (Com.Zaltetia.Xpro.Api.Recipient.AttributeNotFoundException ex)
@@ -945,7 +945,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Check for user attribute Anrede... ");
-                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrOrgRecordOid = inxRecipientContext.GetMetaData().GetUserAttribute("Anrede");
+                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrSalutation = inxRecipientContext.GetMetaData().GetUserAttribute("Anrede");
                 Logger.Debug("Anrede already Exists.");
             }
             catch (Com.Zaltetia.Xpro.Api.Recipient.AttributeNotFoundException ex)
@@ -957,7 +957,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Check for user attribute Vorname... ");
-                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrOrgRecordName = inxRecipientContext.GetMetaData().GetUserAttribute("Vorname");
+                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrFirstName = inxRecipientContext.GetMetaData().GetUserAttribute("Vorname");
                 Logger.Debug("Vorname exists.");
             }
             catch (Com.Zaltetia.Xpro.Api.Recipient.AttributeNotFoundException ex)
@@ -969,7 +969,7 @@ namespace braraVio.Zaltetia.Adapter
             try
             {
                 Logger.Debug("Check for user attribute Name... ");
-                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrOrgRecordName = inxRecipientContext.GetMetaData().GetUserAttribute("Name");
+                Com.Zaltetia.Xpro.Api.Recipient.Attr inxRecipientAttrLastName = inxRecipientContext.GetMetaData().GetUserAttribute("Name");
                 Logger.Debug("Name exists.");
             }
             catch (Com.Zaltetia.Xpro.Api.Recipient.AttributeNotFoundException ex)
