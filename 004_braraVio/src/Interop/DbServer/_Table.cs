@@ -86,6 +86,6 @@ namespace braraVio.Interop.DbServer
                 [In, Optional, DefaultParameterValue(OrgDbGetValuesEnum.ORGDB_GETVALUES_NORMAL)]
                            OrgDbGetValuesEnum Options,
                 [In, Optional, MarshalAs(UnmanagedType.Struct)]
-                           object? varPrqCondition);
+                           object varPrqCondition);
     }
 }

@@ -110,7 +110,7 @@ namespace braraVio.Zaltetia.Adapter.Automation
                 // database session in the view model.
                 ViewModel viewModelMainWindow = (ViewModel)System.Windows.Application.Current.MainWindow.DataContext;
                 viewModelMainWindow.OrgApplication = OrgApp;
-                viewModelMainWindow.OrgDatabaseNewSession = ((_Database)OrgApp.Database).NewSession(OrgDbNewSessionEnum.ORGDB_NEWSESSION_NORMAL);
+                viewModelMainWindow.OrgDatabaseNewSession = OrgApp.Database.NewSession(OrgDbNewSessionEnum.ORGDB_NEWSESSION_NORMAL);
                 // NLog is configured from the view model after the host and session are set on it.
                 NLogConfig nLogConfig = new NLogConfig(viewModelMainWindow);
                 nLogConfig.CreateNLogConfig();

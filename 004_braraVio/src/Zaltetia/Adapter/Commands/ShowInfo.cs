@@ -45,9 +45,9 @@ namespace braraVio.Zaltetia.Adapter.Commands
             var customAttributes = assembly.GetCustomAttributes(false);
             string assemblyGuid = string.Empty;
             string assemblyTitle= string.Empty;
-            string assemblyDescription= string.Empty; ;
-            string assemblyCompany= string.Empty; ;
-            string assemblyCopyright= string.Empty; ;
+            string assemblyDescription= string.Empty;
+            string assemblyCompany= string.Empty;
+            string assemblyCopyright= string.Empty;
             string assemblyFileVersion= string.Empty;
             // Exact type comparison, so subclasses of these attribute types are not matched.
             foreach (var attribute in customAttributes)

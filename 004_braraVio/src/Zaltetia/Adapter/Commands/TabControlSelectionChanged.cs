@@ -116,7 +116,7 @@ namespace braraVio.Zaltetia.Adapter.Commands
                                         // Index 2 is the index the Preferences case sets, so a
                                         // failed test always ends on that tab.
                                         viewModel.SelectedTabItemIndex = 2;
-                                    };
+                                    }
                                     break;
                                 case "ZaltetiaToOrgTabItem":
                                     if (await Task.Run(() => viewModel.zaltetiaHelper.TestInxApiAccountConnection()) == true)
@@ -143,7 +143,7 @@ namespace braraVio.Zaltetia.Adapter.Commands
                                     {
                                         viewModel.InxApiAccountIsValid = false;
                                         viewModel.SelectedTabItemIndex = 2;
-                                    };
+                                    }
                                     break;
                                 case "PreferencesTabItem":
                                     if (await Task.Run(() => viewModel.zaltetiaHelper.TestInxApiAccountConnection()) == true)
@@ -155,7 +155,7 @@ namespace braraVio.Zaltetia.Adapter.Commands
                                     {
                                         viewModel.InxApiAccountIsValid = false;
                                         viewModel.SelectedTabItemIndex = 2;
-                                    };
+                                    }
                                     break;
                             }
                             viewModel.ApplicationIsBusy = false;

@@ -95,7 +95,7 @@ namespace braraVio.Zaltetia.Adapter.Commands
                 {
                     viewModel.InxApiAccountIsValid = false;
                     viewModel.SelectedTabItemIndex = 2;
-                };
+                }
             }
             catch (Exception e)
             {
